@@ -1,0 +1,27 @@
+using Caldatra.VroidSdk.Api.DataModel;
+using System;
+using System.Threading.Tasks;
+
+namespace Caldatra.VroidSdk.Api
+{
+    /// <summary>
+    /// Interface that has POST DownloadLicense API.
+    /// </summary>
+    public interface IDownloadLicensePublishable : IModelDownloadable
+    {
+        /// <summary>
+        /// [POST] Respond a download URL.
+        /// </summary>
+        /// <param name="characterModelId">Character Model ID.</param>
+        /// <param name="onSuccess">Success callback.</param>
+        /// <param name="onError">Error callback.</param>
+        void PostDownloadLicenses(string characterModelId, Action<DownloadLicense> onSuccess, Action<ApiErrorFormat> onError);
+
+        /// <summary>
+        /// [POST] Respond a download URL.
+        /// </summary>
+        /// <param name="characterModelId">Character Model ID.</param>
+        /// <returns>Return the task of Response Content type.</returns>
+        Task<DownloadLicense> PostDownloadLicensesAsync(string characterModelId);
+    }
+}

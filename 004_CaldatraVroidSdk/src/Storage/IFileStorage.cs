@@ -1,0 +1,13 @@
+namespace Caldatra.VroidSdk.Storage
+{
+    /// <summary>
+    /// Persists a single value of the given type to one file.
+    /// </summary>
+    public interface IFileStorage<Type>
+    {
+        void Save(Type data);
+        Type Load();
+        void Delete();
+        bool IsFileExist();
+    }
+}

@@ -1,0 +1,53 @@
+using Caldatra.VroidSdk.Networking;
+using Caldatra.VroidSdk.Oauth.DataModel;
+
+namespace Caldatra.VroidSdk.Unity.Environments
+{
+	/// <summary>
+	/// iOS platform configuration.
+	/// </summary>
+	public sealed class IosConfig : ISdkConfig
+	{
+		/// <summary>
+		/// An arbitrary string used for login to an iOS device.
+		/// </summary>
+		private const string _manualLoginCode = "urn:ietf:wg:oauth:2.0:oob";
+		
+		/// <inheritdoc/>
+		public string HttpHostUrl => SdkConst.HttpHostUrl;
+		/// <inheritdoc/>
+		public string SymbolPrefix => SdkConst.SymbolPrefix;
+		/// <inheritdoc/>
+		public string BaseDirectoryName => SdkConst.BaseDirectoryName;
+		/// <inheritdoc/>
+		public string RedirectUri => _manualLoginCode;
+		/// <inheritdoc/>
+		public string AccountFilePath => $".{SymbolPrefix}/{BaseDirectoryName}/{SdkConst.AccountFileName}";
+		
+		/// <inheritdoc/>
+		public Credential Credential { get; }
+		/// <inheritdoc/>
+		public bool IsManualLogin { get; } = true;
+		
+		/// <summary>
+		/// Initializes a new instance of the <see cref="IosConfig" />.
+		/// </summary>
+		/// <param name="json">The credential JSON.</param>
+		public IosConfig(string json)
+		{
+			// Credential.Create receives this instance while it is still being built; the
+			// expression-bodied properties and initialized fields are already usable.
+			Credential = Credential.Create(json, this);
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="IosConfig" />.
+		/// </summary>
+		/// <param name="credential">The credential.</param>
+		public IosConfig(Credential credential)
+		{
+			// The credential is stored as given, with no check; a null credential is kept as null.
+			Credential = credential;
+		}
+	}
+}
