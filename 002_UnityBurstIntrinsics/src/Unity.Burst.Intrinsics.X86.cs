@@ -51,7 +51,7 @@ namespace Unity.Burst.Intrinsics
                 // routed through the runtime rather than called directly, so each call costs one
                 // reflective invoke plus one boxed return value. In a tight loop over many
                 // elements this overhead dominates the vector operation itself.
-                var mRetPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**) ptrLocalPtr0, ref il2cppException);
+                var mRetPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**) ptrLocalPtr0, out il2cppException);
                 // This must run before the result is touched. When the native side throws, the
                 // returned object pointer is not a usable boxed v128, and unboxing it would read
                 // invalid memory. Raising first turns the native error into a managed exception,
@@ -76,7 +76,7 @@ namespace Unity.Burst.Intrinsics
                 // The method takes no arguments, so a null argument array is passed. The runtime
                 // does not read it for a zero-parameter method.
                 void** var_params = null;
-                var mRetPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, IntPtr.Zero, var_params, ref il2cppException);
+                var mRetPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, IntPtr.Zero, var_params, out il2cppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 return *(v128*) IL2CPP.il2cpp_object_unbox(mRetPtr);
             }
@@ -93,7 +93,7 @@ namespace Unity.Burst.Intrinsics
                 // provides a stable address to pass to il2cpp_runtime_invoke.
                 var mem_addrLocal0 = mem_addr;
                 var mem_addrLocalPtr0 = (IntPtr) (&mem_addrLocal0);
-                var mRetPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**) mem_addrLocalPtr0, ref il2cppException);
+                var mRetPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**) mem_addrLocalPtr0, out il2cppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 // The result is unboxed only after the exception check above, for the same reason
                 // as in loadu_ps.
@@ -110,7 +110,7 @@ namespace Unity.Burst.Intrinsics
                 var il2cppException = default(IntPtr);
                 var mem_addrLocal0 = mem_addr;
                 var mem_addrLocalPtr0 = (IntPtr) (&mem_addrLocal0);
-                var mRetPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**) mem_addrLocalPtr0, ref il2cppException);
+                var mRetPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**) mem_addrLocalPtr0, out il2cppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 // The result is unboxed only after the exception check above, for the same reason
                 // as in loadu_ps.

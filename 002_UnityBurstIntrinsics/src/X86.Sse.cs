@@ -142,7 +142,7 @@ namespace Unity.Burst.Intrinsics
                     nint exception = default;
                     // A static getter takes no instance and no arguments, hence the two zero or
                     // null values.
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0, 0, null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0, 0, null, out exception);
                     // A managed exception from the native side is rethrown here before the result
                     // is touched, because on failure the result handle cannot be unboxed.
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -172,7 +172,7 @@ namespace Unity.Burst.Intrinsics
                 args[0] = (nint)ptr;
                 // The instance argument is 0 because load_ps is static; passing an object here
                 // would not select a different overload.
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0, 0, (void**)args, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0, 0, (void**)args, out exception);
                 // Must run before unboxing: on failure the result handle is not a boxed v128.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native method returns the 128-bit vector boxed, so the 16 bytes are copied

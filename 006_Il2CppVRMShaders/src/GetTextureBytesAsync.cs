@@ -31,7 +31,7 @@ public sealed class GetTextureBytesAsync : Il2CppSystem.MulticastDelegate
         IntPtr intPtr = default(IntPtr);
         // Invoke takes no arguments, so null is passed for the argument array; the delegate
         // instance is the target.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Task_1_Nullable_1_ValueTuple_2_Il2CppStructArray_1_Byte_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Task_1_Nullable_1_ValueTuple_2_Il2CppStructArray_1_Byte_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr intPtr4 = intPtr2;
         Task<Il2CppSystem.Nullable<Il2CppSystem.ValueTuple<Il2CppStructArray<byte>, string>>> result;
@@ -60,7 +60,7 @@ public sealed class GetTextureBytesAsync : Il2CppSystem.MulticastDelegate
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(callback);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(@object);
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr intPtr4 = intPtr2;
         Il2CppSystem.IAsyncResult result;
@@ -83,7 +83,7 @@ public sealed class GetTextureBytesAsync : Il2CppSystem.MulticastDelegate
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Task_1_Nullable_1_ValueTuple_2_Il2CppStructArray_1_Byte_String_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Task_1_Nullable_1_ValueTuple_2_Il2CppStructArray_1_Byte_String_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr intPtr4 = intPtr2;
         Task<Il2CppSystem.Nullable<Il2CppSystem.ValueTuple<Il2CppStructArray<byte>, string>>> result2;

@@ -59,7 +59,7 @@ namespace Il2CppVRMShaders
                 IntPtr intPtr = default(IntPtr);
                 // Static property: no instance pointer and no arguments are passed, and any native
                 // exception comes back through the out pointer, not as a managed throw.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Default_Public_Static_get_SamplerParam_0, (IntPtr)0, null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Default_Public_Static_get_SamplerParam_0, (IntPtr)0, null, out intPtr);
                 // Must run before unboxing, because a failed call can leave the returned pointer
                 // meaningless.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);

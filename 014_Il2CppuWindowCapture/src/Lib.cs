@@ -65,7 +65,7 @@ namespace Il2CppuWindowCapture {
                 __args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(str);
                 // The instance pointer is passed again here because the check above only validates
                 // it and does not keep its result.
-                var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
+                var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
                 // exc is set by the runtime when the invoked code throws. This line turns it into
                 // a managed exception, so the call never fails silently.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -89,7 +89,7 @@ namespace Il2CppuWindowCapture {
                 // a null pointer instead of throwing.
                 __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
                 __args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(@object);
-                var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
+                var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A null result pointer maps to null. Any other pointer is wrapped through the
                 // object pool, which reuses an existing wrapper for the same native object where
@@ -112,7 +112,7 @@ namespace Il2CppuWindowCapture {
                 // A null result is passed through as a null pointer. What the runtime then does
                 // with it is decided on the IL2CPP side.
                 __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-                var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
+                var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             
@@ -358,7 +358,7 @@ namespace Il2CppuWindowCapture {
             IntPtr exc = default;
             // There are no arguments, so the argument array is null. The result pointer is ignored
             // because the method returns void.
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -371,7 +371,7 @@ namespace Il2CppuWindowCapture {
         public static unsafe void Finalize()
         {
             IntPtr exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finalize_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finalize_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -405,7 +405,7 @@ namespace Il2CppuWindowCapture {
             var __args = stackalloc void*[1];
             // ToPtr rather than ToPtrNotNull, so a null func is passed through as a null pointer.
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(func);
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLogFunc_Public_Static_Void_DebugLogDelegate_0, IntPtr.Zero, __args, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLogFunc_Public_Static_Void_DebugLogDelegate_0, IntPtr.Zero, __args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -420,7 +420,7 @@ namespace Il2CppuWindowCapture {
             IntPtr exc = default;
             var __args = stackalloc void*[1];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(func);
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetErrorFunc_Public_Static_Void_DebugLogDelegate_0, IntPtr.Zero, __args, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetErrorFunc_Public_Static_Void_DebugLogDelegate_0, IntPtr.Zero, __args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -432,7 +432,7 @@ namespace Il2CppuWindowCapture {
         public static unsafe IntPtr GetRenderEventFunc()
         {
             IntPtr exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRenderEventFunc_Public_Static_IntPtr_0, IntPtr.Zero, null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRenderEventFunc_Public_Static_IntPtr_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Value-type results come back from il2cpp_runtime_invoke as boxed objects. The IntPtr
             // is read from the unboxed payload, not from ___ret itself.
@@ -447,7 +447,7 @@ namespace Il2CppuWindowCapture {
         public static unsafe int GetMessageCount()
         {
             IntPtr exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMessageCount_Private_Static_Int32_0, IntPtr.Zero, null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMessageCount_Private_Static_Int32_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The int is read out of the boxed result, the same unboxing pattern every
             // value-returning wrapper here uses.
@@ -463,7 +463,7 @@ namespace Il2CppuWindowCapture {
         public static unsafe IntPtr GetMessages_Internal()
         {
             IntPtr exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMessages_Internal_Private_Static_IntPtr_0, IntPtr.Zero, null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMessages_Internal_Private_Static_IntPtr_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(IntPtr*)  IL2CPP.il2cpp_object_unbox(___ret);
         }
@@ -477,7 +477,7 @@ namespace Il2CppuWindowCapture {
         public static unsafe void ClearMessages()
         {
             IntPtr exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearMessages_Private_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearMessages_Private_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -490,7 +490,7 @@ namespace Il2CppuWindowCapture {
         public static unsafe void ExcludeRemovedWindowEvents()
         {
             IntPtr exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExcludeRemovedWindowEvents_Private_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExcludeRemovedWindowEvents_Private_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -502,7 +502,7 @@ namespace Il2CppuWindowCapture {
         public static unsafe void RequestCaptureCursor()
         {
             IntPtr exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestCaptureCursor_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestCaptureCursor_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -514,7 +514,7 @@ namespace Il2CppuWindowCapture {
         public static unsafe Point GetCursorPosition()
         {
             IntPtr exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCursorPosition_Public_Static_Point_0, IntPtr.Zero, null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCursorPosition_Public_Static_Point_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The struct is copied out of the boxed result. Point's layout here has to match the
             // runtime's struct, or the fields read shifted.
@@ -529,7 +529,7 @@ namespace Il2CppuWindowCapture {
         public static unsafe int GetWindowIdUnderCursor()
         {
             IntPtr exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWindowIdUnderCursor_Public_Static_Int32_0, IntPtr.Zero, null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWindowIdUnderCursor_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)  IL2CPP.il2cpp_object_unbox(___ret);
         }
@@ -543,7 +543,7 @@ namespace Il2CppuWindowCapture {
         public static unsafe int GetCursorX()
         {
             IntPtr exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCursorX_Public_Static_Int32_0, IntPtr.Zero, null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCursorX_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)  IL2CPP.il2cpp_object_unbox(___ret);
         }
@@ -556,7 +556,7 @@ namespace Il2CppuWindowCapture {
         public static unsafe int GetCursorY()
         {
             IntPtr exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCursorY_Public_Static_Int32_0, IntPtr.Zero, null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCursorY_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)  IL2CPP.il2cpp_object_unbox(___ret);
         }
@@ -569,7 +569,7 @@ namespace Il2CppuWindowCapture {
         public static unsafe int GetCursorWidth()
         {
             IntPtr exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCursorWidth_Public_Static_Int32_0, IntPtr.Zero, null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCursorWidth_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)  IL2CPP.il2cpp_object_unbox(___ret);
         }
@@ -582,7 +582,7 @@ namespace Il2CppuWindowCapture {
         public static unsafe int GetCursorHeight()
         {
             IntPtr exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCursorHeight_Public_Static_Int32_0, IntPtr.Zero, null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCursorHeight_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)  IL2CPP.il2cpp_object_unbox(___ret);
         }
@@ -596,7 +596,7 @@ namespace Il2CppuWindowCapture {
         public static unsafe int GetScreenX()
         {
             IntPtr exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScreenX_Public_Static_Int32_0, IntPtr.Zero, null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScreenX_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)  IL2CPP.il2cpp_object_unbox(___ret);
         }
@@ -609,7 +609,7 @@ namespace Il2CppuWindowCapture {
         public static unsafe int GetScreenY()
         {
             IntPtr exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScreenY_Public_Static_Int32_0, IntPtr.Zero, null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScreenY_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)  IL2CPP.il2cpp_object_unbox(___ret);
         }
@@ -622,7 +622,7 @@ namespace Il2CppuWindowCapture {
         public static unsafe int GetScreenWidth()
         {
             IntPtr exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScreenWidth_Public_Static_Int32_0, IntPtr.Zero, null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScreenWidth_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)  IL2CPP.il2cpp_object_unbox(___ret);
         }
@@ -635,7 +635,7 @@ namespace Il2CppuWindowCapture {
         public static unsafe int GetScreenHeight()
         {
             IntPtr exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScreenHeight_Public_Static_Int32_0, IntPtr.Zero, null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScreenHeight_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)  IL2CPP.il2cpp_object_unbox(___ret);
         }
@@ -648,7 +648,7 @@ namespace Il2CppuWindowCapture {
         public static unsafe bool IsWindowsGraphicsCaptureSupported()
         {
             IntPtr exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsWindowsGraphicsCaptureSupported_Public_Static_Boolean_0, IntPtr.Zero, null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsWindowsGraphicsCaptureSupported_Public_Static_Boolean_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The bool is read from the boxed payload, so it depends on the runtime boxing a
             // one-byte Boolean.
@@ -664,7 +664,7 @@ namespace Il2CppuWindowCapture {
         public static unsafe bool IsWindowsGraphicsCaptureCursorCaptureEnabledApiSupported()
         {
             IntPtr exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsWindowsGraphicsCaptureCursorCaptureEnabledApiSupported_Public_Static_Boolean_0, IntPtr.Zero, null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsWindowsGraphicsCaptureCursorCaptureEnabledApiSupported_Public_Static_Boolean_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)  IL2CPP.il2cpp_object_unbox(___ret);
         }
@@ -678,7 +678,7 @@ namespace Il2CppuWindowCapture {
         public static unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Message> GetMessages()
         {
             IntPtr exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMessages_Public_Static_Il2CppStructArray_1_Message_0, IntPtr.Zero, null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMessages_Public_Static_Il2CppStructArray_1_Message_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A null array from the runtime is returned as null, not as an empty array, so callers
             // must handle both null and length zero.

@@ -53,7 +53,7 @@ namespace Il2CppUniVRM10.URPSample
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(filters);
 			// Any exception raised on the native side is reported through the out pointer instead
 			// of being thrown, and is rethrown as a managed exception on the next line.
-			IntPtr returnVal = IL2CPP.il2cpp_runtime_invoke(FilterMethodPtr, IntPtr.Zero, (void**)ptr, ref zero);
+			IntPtr returnVal = IL2CPP.il2cpp_runtime_invoke(FilterMethodPtr, IntPtr.Zero, (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The native string result is copied into a new managed string; a null native result
 			// comes back as null.
@@ -80,7 +80,7 @@ namespace Il2CppUniVRM10.URPSample
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(title);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(extensions);
-			IntPtr returnVal = IL2CPP.il2cpp_runtime_invoke(FileDialogMethodPtr, IntPtr.Zero, (void**)ptr, ref zero);
+			IntPtr returnVal = IL2CPP.il2cpp_runtime_invoke(FileDialogMethodPtr, IntPtr.Zero, (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return IL2CPP.Il2CppStringToManaged(returnVal);
 		}
@@ -97,7 +97,7 @@ namespace Il2CppUniVRM10.URPSample
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(title);
 			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(path);
-			IntPtr returnVal = IL2CPP.il2cpp_runtime_invoke(SaveDialogMethodPtr, IntPtr.Zero, (void**)ptr, ref zero);
+			IntPtr returnVal = IL2CPP.il2cpp_runtime_invoke(SaveDialogMethodPtr, IntPtr.Zero, (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return IL2CPP.Il2CppStringToManaged(returnVal);
 		}
@@ -242,7 +242,7 @@ namespace Il2CppUniVRM10.URPSample
 			{
 				IntPtr zero = IntPtr.Zero;
 				IntPtr* args = null;
-				IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+				IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 

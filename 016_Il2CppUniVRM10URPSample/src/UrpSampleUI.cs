@@ -66,7 +66,7 @@ namespace Il2CppUniVRM10.URPSample
                 // unboxed data rather than to the box. Passing the boxed pointer would make the
                 // method read and write the wrong memory. There are no arguments, so the argument
                 // array is null.
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
                 // A native exception comes back through intPtr instead of unwinding, so it has to
                 // be rethrown here or it would be lost.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -82,7 +82,7 @@ namespace Il2CppUniVRM10.URPSample
                 // The index works out to 0, the only slot. Unlike this, the argument is not
                 // checked for null before it is stored.
                 intPtr2[System.IntPtr.Size * 0 / sizeof(System.IntPtr)] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -211,7 +211,7 @@ namespace Il2CppUniVRM10.URPSample
             // Start takes no arguments, so no argument array is passed.
             System.IntPtr intPtr =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -224,7 +224,7 @@ namespace Il2CppUniVRM10.URPSample
             System.IntPtr obj = default(System.IntPtr);
             System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_OnOpenModelButtonClicked_Private_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -237,7 +237,7 @@ namespace Il2CppUniVRM10.URPSample
             System.IntPtr obj = default(System.IntPtr);
             System.IntPtr intPtr =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 

@@ -31,7 +31,7 @@ namespace Il2Cpp {
         public static unsafe void Initialize() {
             System.IntPtr exception = default;
             System.IntPtr* arguments = null;
-            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.ObjectPrivateAbstractSealedInVo1.NativeMethodInfoPtr_Initialize_Private_Static_Void_0, (nint)0, (void**)arguments, ref exception);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.ObjectPrivateAbstractSealedInVo1.NativeMethodInfoPtr_Initialize_Private_Static_Void_0, (nint)0, (void**)arguments, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         

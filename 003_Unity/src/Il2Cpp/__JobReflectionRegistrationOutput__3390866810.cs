@@ -33,7 +33,7 @@ namespace Il2Cpp {
             System.IntPtr* arguments = null;
             // A null instance pointer is passed because the target method is static. Its void
             // result is ignored.
-            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.__JobReflectionRegistrationOutput__3390866810.NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0, (nint)0, (void**)arguments, ref exception);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.__JobReflectionRegistrationOutput__3390866810.NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0, (nint)0, (void**)arguments, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -46,7 +46,7 @@ namespace Il2Cpp {
         public static unsafe void EarlyInit() {
             System.IntPtr exception = default;
             System.IntPtr* arguments = null;
-            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.__JobReflectionRegistrationOutput__3390866810.NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, (nint)0, (void**)arguments, ref exception);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.__JobReflectionRegistrationOutput__3390866810.NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, (nint)0, (void**)arguments, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         

@@ -57,7 +57,7 @@ public class MToonDefinition : Il2CppSystem.Object
 		// The native constructor reports failure through exc rather than by throwing. The next
 		// lines rethrow it as a managed exception.
 		IntPtr exc = default;
-		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -243,7 +243,7 @@ public class MetaDefinition : Il2CppSystem.Object
 	public unsafe MetaDefinition() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MetaDefinition>.NativeClassPtr))
 	{
 		IntPtr exc = default;
-		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -306,7 +306,7 @@ public class RenderingDefinition : Il2CppSystem.Object
 	public unsafe RenderingDefinition() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RenderingDefinition>.NativeClassPtr))
 	{
 		IntPtr exc = default;
-		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

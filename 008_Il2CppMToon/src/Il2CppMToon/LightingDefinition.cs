@@ -53,7 +53,7 @@ public class LightingDefinition: Il2CppSystem.Object
     var il2cpp_rarg0 = System.IntPtr.Zero;
     var il2cpp_rargs = (System.IntPtr*)null;
     var il2cpp_methodInfo = (IntPtr)LightingDefinition.NativeMethodInfoPtr__ctor_Public_Void_0;
-    System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(il2cpp_methodInfo, this.Pointer, (void**)il2cpp_rargs, ref il2cpp_rarg0);
+    System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(il2cpp_methodInfo, this.Pointer, (void**)il2cpp_rargs, out il2cpp_rarg0);
     // A native exception comes back through il2cpp_rarg0 and is rethrown here as a managed
     // exception.
     Il2CppException.RaiseExceptionIfNecessary(il2cpp_rarg0);

@@ -59,7 +59,7 @@ namespace Il2CppMToon
         public unsafe MatCapDefinition() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MatCapDefinition>.NativeClassPtr))
         {
             IntPtr exception = default;
-            IL2CPP.il2cpp_runtime_invoke(MatCapDefinition.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(MatCapDefinition.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -32,7 +32,7 @@ public class HttpConnectionBehavior : UnityEngine.MonoBehaviour
             IntPtr exc = default(IntPtr);
             // A static getter has no target object, so the instance pointer is zero and no
             // arguments are passed.
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HttpConnectionBehavior.NativeMethodInfoPtr_get_Instance_Public_Static_get_HttpConnectionBehavior_0, (IntPtr)0, null, ref exc);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HttpConnectionBehavior.NativeMethodInfoPtr_get_Instance_Public_Static_get_HttpConnectionBehavior_0, (IntPtr)0, null, out exc);
             // A native exception is rethrown as a managed one before the result is used.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;
@@ -48,7 +48,7 @@ public class HttpConnectionBehavior : UnityEngine.MonoBehaviour
         : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<HttpConnectionBehavior>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HttpConnectionBehavior.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HttpConnectionBehavior.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

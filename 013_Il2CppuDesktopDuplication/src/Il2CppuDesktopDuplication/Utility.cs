@@ -156,7 +156,7 @@ public abstract class Utility : Il2CppSystem.Object
             // A null argument array, since Dispose takes no parameters.
             IntPtr* intPtr = (IntPtr*) null;
 
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exc);
             // A native exception comes back through exc and is rethrown here as a managed
             // exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -170,7 +170,7 @@ public abstract class Utility : Il2CppSystem.Object
             IntPtr exc = IntPtr.Zero;
             IntPtr* intPtr = (IntPtr*) null;
 
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native result comes back as a boxed bool and has to be unboxed before it can be
             // read.
@@ -187,7 +187,7 @@ public abstract class Utility : Il2CppSystem.Object
                 IntPtr exc = IntPtr.Zero;
                 IntPtr* intPtr = (IntPtr*) null;
 
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Zero means the iterator has no current value, and null is returned.
                 return num == IntPtr.Zero ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
@@ -202,7 +202,7 @@ public abstract class Utility : Il2CppSystem.Object
             IntPtr exc = IntPtr.Zero;
             IntPtr* intPtr = (IntPtr*) null;
 
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -216,7 +216,7 @@ public abstract class Utility : Il2CppSystem.Object
                 IntPtr exc = IntPtr.Zero;
                 IntPtr* intPtr = (IntPtr*) null;
 
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return num == IntPtr.Zero ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
             }
@@ -237,7 +237,7 @@ public abstract class Utility : Il2CppSystem.Object
     {
         IntPtr exc = IntPtr.Zero;
         IntPtr* intPtr = (IntPtr*) null;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCursorPos_Public_Static_MousePoint_0, IntPtr.Zero, (void**) intPtr, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCursorPos_Public_Static_MousePoint_0, IntPtr.Zero, (void**) intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The MousePoint struct comes back boxed; its payload is copied out by value.
         return *(MousePoint*) IL2CPP.il2cpp_object_unbox(num);

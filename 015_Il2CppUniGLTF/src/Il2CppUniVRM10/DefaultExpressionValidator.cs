@@ -51,7 +51,7 @@ public sealed class DefaultExpressionValidator : Il2CppSystem.Object
 		*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(expressionAvatar);
 		// Runs the native constructor on the freshly allocated object; until this returns, the
 		// fields read by the properties below are unset.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_VRM10ObjectExpression_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_VRM10ObjectExpression_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		// A native exception comes back through the out pointer instead of unwinding, so it has to
 		// be rethrown here or the failure would go unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -153,7 +153,7 @@ public sealed class DefaultExpressionValidator : Il2CppSystem.Object
 			*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(expressionAvatar);
 			// The returned pointer is an interface reference; a zero result maps to null and any
 			// other is resolved through the object pool.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Virtual_Final_New_IExpressionValidator_VRM10ObjectExpression_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Virtual_Final_New_IExpressionValidator_VRM10ObjectExpression_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr4 = intPtr3;
 			IExpressionValidator result;
@@ -176,7 +176,7 @@ public sealed class DefaultExpressionValidator : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			// The native constructor takes no arguments, so a null argument array is passed.
 			void** parameters = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -219,7 +219,7 @@ public sealed class DefaultExpressionValidator : Il2CppSystem.Object
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** parameters = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -230,7 +230,7 @@ public sealed class DefaultExpressionValidator : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
 			*intPtr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(x));
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__2_2_Internal_VRM10Expression_ValueTuple_2_ExpressionPreset_VRM10Expression_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__2_2_Internal_VRM10Expression_ValueTuple_2_ExpressionPreset_VRM10Expression_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr4 = intPtr3;
 			VRM10Expression result;
@@ -335,7 +335,7 @@ public sealed class DefaultExpressionValidator : Il2CppSystem.Object
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** parameters = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -347,7 +347,7 @@ public sealed class DefaultExpressionValidator : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
 			*intPtr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(x));
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__0_Internal_ExpressionKey_ValueTuple_2_ExpressionPreset_VRM10Expression_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__0_Internal_ExpressionKey_ValueTuple_2_ExpressionPreset_VRM10Expression_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns a boxed ExpressionKey, so the result pointer is wrapped
 			// rather than looked up in the object pool; a null return would still produce a
@@ -363,7 +363,7 @@ public sealed class DefaultExpressionValidator : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
 			*intPtr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(x));
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__1_Internal_ExpressionKey_ValueTuple_2_ExpressionPreset_VRM10Expression_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__1_Internal_ExpressionKey_ValueTuple_2_ExpressionPreset_VRM10Expression_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new ExpressionKey(intPtr3);
 		}

@@ -30,7 +30,7 @@ public partial class DataContract : Il2CppSystem.Object
                 // instance, so a native subclass's override runs rather than the base
                 // implementation. The argument array is null because the getter takes no
                 // parameters.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), DataContractCriticalHelper.NativeMethodInfoPtr_get_KnownDataContracts_Internal_Virtual_New_get_Dictionary_2_XmlQualifiedName_DataContract_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), DataContractCriticalHelper.NativeMethodInfoPtr_get_KnownDataContracts_Internal_Virtual_New_get_Dictionary_2_XmlQualifiedName_DataContract_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
                 // A native exception is reported only through num; this call rethrows it as a
                 // managed exception, so the returned pointer must not be read before it.
                 Il2CppException.RaiseExceptionIfNecessary(num);
@@ -62,7 +62,7 @@ public partial class DataContract : Il2CppSystem.Object
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
                 // The setter has no return value, so the returned pointer is ignored; only num is
                 // checked.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), DataContractCriticalHelper.NativeMethodInfoPtr_set_KnownDataContracts_Internal_Virtual_New_set_Void_Dictionary_2_XmlQualifiedName_DataContract_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), DataContractCriticalHelper.NativeMethodInfoPtr_set_KnownDataContracts_Internal_Virtual_New_set_Void_Dictionary_2_XmlQualifiedName_DataContract_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -76,7 +76,7 @@ public partial class DataContract : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IntPtr num = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), DataContractCriticalHelper.NativeMethodInfoPtr_get_IsISerializable_Internal_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), DataContractCriticalHelper.NativeMethodInfoPtr_get_IsISerializable_Internal_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // The native call returns a boxed bool; unboxing yields a pointer to its payload,
                 // read here as one byte. A null result would make this dereference fail, so the
@@ -96,7 +96,7 @@ public partial class DataContract : Il2CppSystem.Object
                 IntPtr* intPtr = null;
                 // Unlike the virtual members, this call passes the method pointer directly, so no
                 // override lookup happens and the base implementation always runs.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataContractCriticalHelper.NativeMethodInfoPtr_get_Name_Internal_get_XmlDictionaryString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataContractCriticalHelper.NativeMethodInfoPtr_get_Name_Internal_get_XmlDictionaryString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 IntPtr intPtr3 = intPtr2;
                 XmlDictionaryString result;
@@ -118,7 +118,7 @@ public partial class DataContract : Il2CppSystem.Object
                 IntPtr num = default(IntPtr);
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataContractCriticalHelper.NativeMethodInfoPtr_set_Name_Internal_set_Void_XmlDictionaryString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataContractCriticalHelper.NativeMethodInfoPtr_set_Name_Internal_set_Void_XmlDictionaryString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -132,7 +132,7 @@ public partial class DataContract : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IntPtr num = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataContractCriticalHelper.NativeMethodInfoPtr_get_Namespace_Public_get_XmlDictionaryString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataContractCriticalHelper.NativeMethodInfoPtr_get_Namespace_Public_get_XmlDictionaryString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 IntPtr intPtr3 = intPtr2;
                 XmlDictionaryString result;
@@ -154,7 +154,7 @@ public partial class DataContract : Il2CppSystem.Object
                 IntPtr num = default(IntPtr);
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataContractCriticalHelper.NativeMethodInfoPtr_set_Namespace_Public_set_Void_XmlDictionaryString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataContractCriticalHelper.NativeMethodInfoPtr_set_Namespace_Public_set_Void_XmlDictionaryString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -172,7 +172,7 @@ public partial class DataContract : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IntPtr num = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), DataContractCriticalHelper.NativeMethodInfoPtr_get_HasRoot_Internal_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), DataContractCriticalHelper.NativeMethodInfoPtr_get_HasRoot_Internal_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // Same unboxing as IsISerializable: the boxed result must be non-null for this
                 // read to succeed.
@@ -189,7 +189,7 @@ public partial class DataContract : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IntPtr num = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), DataContractCriticalHelper.NativeMethodInfoPtr_get_TopLevelElementName_Internal_Virtual_New_get_XmlDictionaryString_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), DataContractCriticalHelper.NativeMethodInfoPtr_get_TopLevelElementName_Internal_Virtual_New_get_XmlDictionaryString_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 IntPtr intPtr3 = intPtr2;
                 XmlDictionaryString result;
@@ -211,7 +211,7 @@ public partial class DataContract : Il2CppSystem.Object
                 IntPtr num = default(IntPtr);
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), DataContractCriticalHelper.NativeMethodInfoPtr_set_TopLevelElementName_Internal_Virtual_New_set_Void_XmlDictionaryString_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), DataContractCriticalHelper.NativeMethodInfoPtr_set_TopLevelElementName_Internal_Virtual_New_set_Void_XmlDictionaryString_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -225,7 +225,7 @@ public partial class DataContract : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IntPtr num = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), DataContractCriticalHelper.NativeMethodInfoPtr_get_TopLevelElementNamespace_Internal_Virtual_New_get_XmlDictionaryString_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), DataContractCriticalHelper.NativeMethodInfoPtr_get_TopLevelElementNamespace_Internal_Virtual_New_get_XmlDictionaryString_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 IntPtr intPtr3 = intPtr2;
                 XmlDictionaryString result;
@@ -247,7 +247,7 @@ public partial class DataContract : Il2CppSystem.Object
                 IntPtr num = default(IntPtr);
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), DataContractCriticalHelper.NativeMethodInfoPtr_set_TopLevelElementNamespace_Internal_Virtual_New_set_Void_XmlDictionaryString_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), DataContractCriticalHelper.NativeMethodInfoPtr_set_TopLevelElementNamespace_Internal_Virtual_New_set_Void_XmlDictionaryString_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -261,7 +261,7 @@ public partial class DataContract : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IntPtr num = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), DataContractCriticalHelper.NativeMethodInfoPtr_get_CanContainReferences_Internal_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), DataContractCriticalHelper.NativeMethodInfoPtr_get_CanContainReferences_Internal_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -276,7 +276,7 @@ public partial class DataContract : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IntPtr num = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), DataContractCriticalHelper.NativeMethodInfoPtr_get_IsPrimitive_Internal_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), DataContractCriticalHelper.NativeMethodInfoPtr_get_IsPrimitive_Internal_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -295,7 +295,7 @@ public partial class DataContract : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IntPtr num = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataContractCriticalHelper.NativeMethodInfoPtr_get_ParseMethod_Internal_get_MethodInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataContractCriticalHelper.NativeMethodInfoPtr_get_ParseMethod_Internal_get_MethodInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 IntPtr intPtr3 = intPtr2;
                 MethodInfo result;
@@ -325,7 +325,7 @@ public partial class DataContract : Il2CppSystem.Object
             intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)ns);
             // Dispatched virtually, so a native subclass decides how the root element is written;
             // there is no return value.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), DataContractCriticalHelper.NativeMethodInfoPtr_WriteRootElement_Internal_Virtual_New_Void_XmlWriterDelegator_XmlDictionaryString_XmlDictionaryString_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), DataContractCriticalHelper.NativeMethodInfoPtr_WriteRootElement_Internal_Virtual_New_Void_XmlWriterDelegator_XmlDictionaryString_XmlDictionaryString_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -341,7 +341,7 @@ public partial class DataContract : Il2CppSystem.Object
             IntPtr num = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stableName);
-            IL2CPP.il2cpp_runtime_invoke(DataContractCriticalHelper.NativeMethodInfoPtr_SetDataContractName_Internal_Void_XmlQualifiedName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(DataContractCriticalHelper.NativeMethodInfoPtr_SetDataContractName_Internal_Void_XmlQualifiedName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -355,7 +355,7 @@ public partial class DataContract : Il2CppSystem.Object
             IntPtr* intPtr = stackalloc IntPtr[2];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)name);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)ns);
-            IL2CPP.il2cpp_runtime_invoke(DataContractCriticalHelper.NativeMethodInfoPtr_SetDataContractName_Internal_Void_XmlDictionaryString_XmlDictionaryString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(DataContractCriticalHelper.NativeMethodInfoPtr_SetDataContractName_Internal_Void_XmlDictionaryString_XmlDictionaryString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -367,7 +367,7 @@ public partial class DataContract : Il2CppSystem.Object
             IntPtr num = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.ManagedStringToIl2Cpp(message);
-            IL2CPP.il2cpp_runtime_invoke(DataContractCriticalHelper.NativeMethodInfoPtr_ThrowInvalidDataContractException_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(DataContractCriticalHelper.NativeMethodInfoPtr_ThrowInvalidDataContractException_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
             // As the name implies, the native method is expected to throw; if it does, the
             // exception surfaces here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(num);

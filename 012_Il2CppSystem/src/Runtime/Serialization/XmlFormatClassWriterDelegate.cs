@@ -47,7 +47,7 @@ public sealed class XmlFormatClassWriterDelegate : Il2CppSystem.MulticastDelegat
 		nint intPtr = default(nint);
 		// The slot order 0..3 must match the native Invoke signature. Reordering the array
 		// silently passes arguments to the wrong parameters.
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_XmlWriterDelegator_Object_XmlObjectSerializerWriteContext_ClassDataContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_XmlWriterDelegator_Object_XmlObjectSerializerWriteContext_ClassDataContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 		// A native exception arrives only through intPtr, so skipping this call would let failures
 		// pass unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -68,7 +68,7 @@ public sealed class XmlFormatClassWriterDelegate : Il2CppSystem.MulticastDelegat
 		ptr[4] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)callback);
 		ptr[5] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)@object);
 		nint intPtr = default(nint);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_XmlWriterDelegator_Object_XmlObjectSerializerWriteContext_ClassDataContract_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_XmlWriterDelegator_Object_XmlObjectSerializerWriteContext_ClassDataContract_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		nint intPtr3 = intPtr2;
 		Il2CppSystem.IAsyncResult asyncResult;
@@ -91,7 +91,7 @@ public sealed class XmlFormatClassWriterDelegate : Il2CppSystem.MulticastDelegat
 		nint* obj = stackalloc nint[1];
 		obj[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)result);
 		nint intPtr = default(nint);
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, ref intPtr);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -46,7 +46,7 @@ public sealed class XmlFormatCollectionWriterDelegate : Il2CppSystem.MulticastDe
 		nint intPtr = default(nint);
 		// Argument slots must follow the native Invoke parameter order. A mismatch goes unchecked
 		// and corrupts the call.
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_XmlWriterDelegator_Object_XmlObjectSerializerWriteContext_CollectionDataContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_XmlWriterDelegator_Object_XmlObjectSerializerWriteContext_CollectionDataContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 		// Native exceptions are reported only through intPtr. This call turns them into managed
 		// exceptions and must follow every invoke.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -67,7 +67,7 @@ public sealed class XmlFormatCollectionWriterDelegate : Il2CppSystem.MulticastDe
 		ptr[4] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)callback);
 		ptr[5] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)@object);
 		nint intPtr = default(nint);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_XmlWriterDelegator_Object_XmlObjectSerializerWriteContext_CollectionDataContract_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_XmlWriterDelegator_Object_XmlObjectSerializerWriteContext_CollectionDataContract_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		nint intPtr3 = intPtr2;
 		Il2CppSystem.IAsyncResult asyncResult;
@@ -92,7 +92,7 @@ public sealed class XmlFormatCollectionWriterDelegate : Il2CppSystem.MulticastDe
 		// exception check.
 		obj[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)result);
 		nint intPtr = default(nint);
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, ref intPtr);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -30,7 +30,7 @@ public class Message : BaseView
             IntPtr intPtr = default(IntPtr);
             // The exception slot is passed by reference so a native exception is reported back
             // here instead of unwinding through managed frames.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Public_get_String_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Public_get_String_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
             // This check must come before the result is converted, because after a native throw
             // the returned pointer is not a usable string.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -47,7 +47,7 @@ public class Message : BaseView
             {
                 IL2CPP.ManagedStringToIl2Cpp(value)
             };
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Public_set_Void_String_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Public_set_Void_String_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
@@ -79,7 +79,7 @@ public class Message : BaseView
         IntPtr intPtr = default(IntPtr);
         // Allocation above only reserves the native object. The native constructor has to be
         // invoked on it separately.
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

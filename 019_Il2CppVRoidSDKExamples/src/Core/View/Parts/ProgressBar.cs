@@ -28,7 +28,7 @@ public class ProgressBar : BaseView
         {
             IntPtr intPtr = default(IntPtr);
             // The native getter returns its float boxed as a runtime object.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Single_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Single_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Unboxing yields a pointer to the payload inside the box, which is read as a
             // four-byte float.
@@ -62,7 +62,7 @@ public class ProgressBar : BaseView
         IntPtr intPtr = default(IntPtr);
         // Runs the native constructor on the freshly allocated object, and rethrows any native
         // exception as a managed one.
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

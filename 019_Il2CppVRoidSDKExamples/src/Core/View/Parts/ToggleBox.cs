@@ -29,7 +29,7 @@ public class ToggleBox : BaseView
         get
         {
             IntPtr intPtr = default(IntPtr);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Checked_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Checked_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The boolean arrives boxed, and its payload is read through a bool pointer, which
             // takes a single byte.
@@ -82,7 +82,7 @@ public class ToggleBox : BaseView
     {
         IntPtr intPtr = default(IntPtr);
         // Runs the native constructor on the newly allocated object.
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
