@@ -44,5 +44,19 @@ namespace Caldatra.VroidSdk
         /// This is manual login mode.
         /// </summary>
         bool IsManualLogin { get; }
+
+        // Read by Client and UnAuthorizedClient: the OAuth application, the server and its paths.
+        string ClientId { get; }
+        string ClientSecret { get; }
+        string OauthScope { get; }
+        string ApiBaseUrl { get; }
+        string AuthorizePath { get; }
+        string DeviceAuthorizePath { get; }
+        string TokenPath { get; }
+        string IntrospectPath { get; }
+        string RevokePath { get; }
+        /// <summary>Minutes an account stays usable for API calls after its token was issued.</summary>
+        long CertificateRefreshExpiresIn { get; }
+        string ApplicationAccessToken { get; }
     }
 }

@@ -14,6 +14,15 @@ using IntPtr = System.IntPtr;
 public static class TaskExtensions {
 	private static readonly IntPtr NativeMethodInfoPtr_AsAsyncResult_Public_Static_IAsyncResult_Task_AsyncCallback_Object_0;
 
+	// A static class cannot be a type argument, so its class handle is kept here.
+	private static readonly IntPtr NativeClassPtr;
+
+	static TaskExtensions() {
+		NativeClassPtr = IL2CPP.GetIl2CppClass("System.ServiceModel.Internals.dll", "System.Runtime", "TaskExtensions");
+		IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		NativeMethodInfoPtr_AsAsyncResult_Public_Static_IAsyncResult_Task_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AsAsyncResult", "System.IAsyncResult", "System.Threading.Tasks.Task", "System.AsyncCallback", "System.Object");
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 504812, XrefRangeEnd = 504833, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static IAsyncResult AsAsyncResult(this Task task, AsyncCallback callback, Il2CppSystem.Object state) {
@@ -42,6 +51,15 @@ public static class TaskExtensions {
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__AsAsyncResult_b__0_Internal_Void_Task_0;
+
+		static __c__DisplayClass1_0() {
+			Il2CppClassPointerStore<TaskExtensions.__c__DisplayClass1_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(TaskExtensions.NativeClassPtr, "<>c__DisplayClass1_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TaskExtensions.__c__DisplayClass1_0>.NativeClassPtr);
+			NativeFieldInfoPtr_tcs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TaskExtensions.__c__DisplayClass1_0>.NativeClassPtr, "tcs");
+			NativeFieldInfoPtr_callback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TaskExtensions.__c__DisplayClass1_0>.NativeClassPtr, "callback");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TaskExtensions.__c__DisplayClass1_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__AsAsyncResult_b__0_Internal_Void_Task_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TaskExtensions.__c__DisplayClass1_0>.NativeClassPtr, false, "<AsAsyncResult>b__0", "System.Void", "System.Threading.Tasks.Task");
+		}
 
 		public unsafe TaskCompletionSource<Il2CppSystem.Object> tcs {
 			get {

@@ -49,10 +49,10 @@ namespace UniVRM10.VRM10Viewer
             // AIUEO
             float velocity = 0.05f;
             yield return RoutineNest(ExpressionPreset.aa, velocity, m_wait);
-            yield return RoutineNest(ExpressionPreset.i, velocity, m_wait);
-            yield return RoutineNest(ExpressionPreset.u, velocity, m_wait);
-            yield return RoutineNest(ExpressionPreset.e, velocity, m_wait);
-            yield return RoutineNest(ExpressionPreset.o, velocity, m_wait);
+            yield return RoutineNest(ExpressionPreset.ih, velocity, m_wait);
+            yield return RoutineNest(ExpressionPreset.ou, velocity, m_wait);
+            yield return RoutineNest(ExpressionPreset.ee, velocity, m_wait);
+            yield return RoutineNest(ExpressionPreset.oh, velocity, m_wait);
 
             yield return new WaitForSeconds(1);
         }

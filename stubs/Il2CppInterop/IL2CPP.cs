@@ -71,6 +71,9 @@ public static unsafe class IL2CPP
 	public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
 		=> Handle("method:" + clazz + ":" + token);
 
+	/// <summary>The same lookup for call sites that write the token as an unsigned literal.</summary>
+	public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
+
 	public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
 		=> Handle("method:" + clazz + ":" + methodName + "(" + string.Join(",", argTypes) + ")" + returnTypeName);
 

@@ -17,5 +17,8 @@ public class Object : Il2CppObjectBase
 	{
 	}
 
+	// Two proxies are equal when they wrap the same native object.
+	public virtual bool Equals(Object obj) => obj is not null && obj.Pointer == Pointer;
+
 	public static implicit operator Object(string value) => value == null ? null : new Object(IL2CPP.ManagedStringToIl2Cpp(value));
 }

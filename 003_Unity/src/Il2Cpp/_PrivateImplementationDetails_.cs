@@ -54,9 +54,9 @@ namespace Il2Cpp {
         /// </summary>
         public static unsafe global::Il2Cpp._PrivateImplementationDetails_.ValueTypeNPrivateSealed4 _2CF2F88BF9B71283059B6DF53E5BCDE20ADBFD9E8D6CE2C1AB106262BB283BED {
             get {
-                // The wrapper struct declares no fields. Its native size comes from the nested
-                // type named "__StaticArrayInitTypeSize=192", so the copy writes that many bytes
-                // into this local.
+                // The wrapper struct declares no fields. Its size is that of the nested type
+                // named "__StaticArrayInitTypeSize=192", so the copy of that many bytes fits
+                // this local.
                 global::Il2Cpp._PrivateImplementationDetails_.ValueTypeNPrivateSealed4 value;
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp._PrivateImplementationDetails_.NativeFieldInfoPtr__2CF2F88BF9B71283059B6DF53E5BCDE20ADBFD9E8D6CE2C1AB106262BB283BED, (void*)(&value));
                 return value;
@@ -137,7 +137,7 @@ namespace Il2Cpp {
         /// number of bytes each matching property copies.
         /// </summary>
         [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=16")]
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 16)]
         public struct ValueTypeNPrivateSealed0 {
             /// <summary>
             /// Binds this struct to the nested native type. This relies on the outer class pointer,
@@ -149,7 +149,7 @@ namespace Il2Cpp {
         }
         
         [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=19")]
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 19)]
         public struct ValueTypeNPrivateSealed1 {
             static ValueTypeNPrivateSealed1() {
                 Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp._PrivateImplementationDetails_.ValueTypeNPrivateSealed1>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Il2Cpp._PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=19");
@@ -157,7 +157,7 @@ namespace Il2Cpp {
         }
         
         [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=64")]
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 64)]
         public struct ValueTypeNPrivateSealed2 {
             static ValueTypeNPrivateSealed2() {
                 Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp._PrivateImplementationDetails_.ValueTypeNPrivateSealed2>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Il2Cpp._PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=64");
@@ -165,7 +165,7 @@ namespace Il2Cpp {
         }
         
         [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=132")]
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 132)]
         public struct ValueTypeNPrivateSealed3 {
             static ValueTypeNPrivateSealed3() {
                 Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp._PrivateImplementationDetails_.ValueTypeNPrivateSealed3>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Il2Cpp._PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=132");
@@ -173,7 +173,7 @@ namespace Il2Cpp {
         }
         
         [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=192")]
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 192)]
         public struct ValueTypeNPrivateSealed4 {
             static ValueTypeNPrivateSealed4() {
                 Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp._PrivateImplementationDetails_.ValueTypeNPrivateSealed4>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Il2Cpp._PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=192");
@@ -181,7 +181,7 @@ namespace Il2Cpp {
         }
         
         [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=6791")]
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 6791)]
         public struct ValueTypeNPrivateSealed5 {
             static ValueTypeNPrivateSealed5() {
                 Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp._PrivateImplementationDetails_.ValueTypeNPrivateSealed5>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Il2Cpp._PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=6791");
@@ -189,7 +189,7 @@ namespace Il2Cpp {
         }
         
         [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=13909")]
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 13909)]
         public struct ValueTypeNPrivateSealed6 {
             static ValueTypeNPrivateSealed6() {
                 Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp._PrivateImplementationDetails_.ValueTypeNPrivateSealed6>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Il2Cpp._PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=13909");

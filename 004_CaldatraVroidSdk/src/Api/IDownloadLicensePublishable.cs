@@ -23,5 +23,16 @@ namespace Caldatra.VroidSdk.Api
         /// <param name="characterModelId">Character Model ID.</param>
         /// <returns>Return the task of Response Content type.</returns>
         Task<DownloadLicense> PostDownloadLicensesAsync(string characterModelId);
+
+        // Called by ModelDataCache.
+        /// <summary>
+        /// [POST] Starts a licence request; the result tells when it has ended.
+        /// </summary>
+        PendingApiResult<DownloadLicense> FetchDownloadLicense(string characterModelId);
+
+        /// <summary>
+        /// [POST] A licence for the model; onProgress may be told how far the request is.
+        /// </summary>
+        Task<DownloadLicense> FetchDownloadLicenseAsync(string characterModelId, Action<float> onProgress);
     }
 }

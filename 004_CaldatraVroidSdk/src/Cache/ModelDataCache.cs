@@ -90,7 +90,7 @@ namespace Caldatra.VroidSdk.Cache {
                                 cached.binary = CryptoUtility.DecodeToBinary(_cryptoFileReadWrite.ReadAllBase64(cached.jsonData), key: license.privateKey);
                             }
                         } else {
-                            cached.binary = _cryptoFileReadWrite.ReadAllBinary(cached.filePath);
+                            cached.binary = CryptoUtility.DecodeToBinary(_cryptoFileReadWrite.ReadAllBase64(cached.filePath), key: license.privateKey);
                         }
                     }
 
@@ -195,7 +195,7 @@ namespace Caldatra.VroidSdk.Cache {
                                 cached.binary = CryptoUtility.DecodeToBinary(_cryptoFileReadWrite.ReadAllBase64(cached.jsonData), key: license.privateKey);
                             }
                         } else {
-                            cached.binary = _cryptoFileReadWrite.ReadAllBinary(cached.filePath);
+                            cached.binary = CryptoUtility.DecodeToBinary(_cryptoFileReadWrite.ReadAllBase64(cached.filePath), key: license.privateKey);
                         }
                     }
 
@@ -240,7 +240,7 @@ namespace Caldatra.VroidSdk.Cache {
                         lastAccessTime = DateTime.UtcNow.ToString()
                     };
 
-                    if(cached != null) {
+                    if(cached != null && cached.filePath != jsonPath) {
                         // The old file is deleted after the new one is saved, so both exist for a
                         // short time; it is not deleted when the new path is equal to it.
                         _cryptoFileReadWrite.DeleteFile(cached.filePath);
@@ -261,7 +261,7 @@ namespace Caldatra.VroidSdk.Cache {
                         jsonEncrypted = false,
                         lastAccessTime = DateTime.UtcNow.ToString()
                     };
-                    if (cached != null)
+                    if (cached != null && cached.filePath != path)
                     {
                         _cryptoFileReadWrite.DeleteFile(cached.filePath);
                     }

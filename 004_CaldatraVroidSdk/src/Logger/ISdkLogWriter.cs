@@ -22,5 +22,11 @@ namespace Caldatra.VroidSdk.Logger
         void LogWarning(object message);
         void LogError(object message);
         void LogException(Exception e);
+
+        // Called by SdkLogger, which formats the entries itself.
+        void AppendLog(string message);
+        void AppendWarning(string message);
+        void AppendError(string message);
+        void AppendStacktrace(string stacktrace);
     }
 }

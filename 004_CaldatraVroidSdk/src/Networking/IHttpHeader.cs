@@ -21,5 +21,9 @@ namespace Caldatra.VroidSdk.Networking
     {
         void Add(string key, string value);
         IDictionary<string, string> ToDictionary();
+
+        // Read by HttpClientConnection: a form-urlencoded Content-Type selects Url, anything else Multipart.
+        ContentTypes ContentType => ToDictionary().TryGetValue("Content-Type", out var type) && type != null
+            && type.StartsWith("application/x-www-form-urlencoded") ? ContentTypes.Url : ContentTypes.Multipart;
     }
 }

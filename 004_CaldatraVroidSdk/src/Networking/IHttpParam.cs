@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Caldatra.VroidSdk.Networking
 {
@@ -11,5 +12,9 @@ namespace Caldatra.VroidSdk.Networking
         string ToQuery();
         IList<KeyValuePair<string, string>> GetTextFields();
         IList<KeyValuePair<string, byte[]>> GetBinaryFields();
+
+        // Read by HttpClientConnection: the text fields, and the binary fields as multipart parts.
+        IEnumerable<KeyValuePair<string, string>> Entities => GetTextFields();
+        IEnumerable<HttpParamStream> Streams => GetBinaryFields().Select(kv => new HttpParamStream(kv.Key, kv.Value));
     }
 }

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 
 namespace Caldatra.VroidSdk.Networking
 {
@@ -14,5 +16,12 @@ namespace Caldatra.VroidSdk.Networking
         string RawErrorMessage { get; }
         int StatusCode { get; }
         Dictionary<string, string> ResponseHeaders { get; }
+
+        // Read by the OAuth strategies and the deserializers.
+        Oauth.HttpStatusCode Status => (Oauth.HttpStatusCode)StatusCode;
+        string Body => Text;
+        /// <summary>Unix seconds at which the reply was received.</summary>
+        long InqueryTime => DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+        Stream GetReadableStream() => new MemoryStream(Data ?? new byte[0], false);
     }
 }

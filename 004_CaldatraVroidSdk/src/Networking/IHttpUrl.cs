@@ -8,5 +8,9 @@ namespace Caldatra.VroidSdk.Networking
         string BaseUrl { get; }
         string Path { get; }
         string FullPathUrl { get; }
+
+        // Read by HttpClientConnection: the address with its query, and the timeout in seconds.
+        string Url => FullPathUrl;
+        int Timeout => 30;
     }
 }

@@ -39,6 +39,13 @@ namespace Caldatra.VroidSdk.Oauth
         public string State => _state;
 
         /// <summary>
+        /// The account currently logged in, or null.
+        /// </summary>
+        public Account CurrentAccountInfo => _account;
+
+        public void OnLoggedIn(Account account) => ApplyAccount(account);
+
+        /// <summary>
         /// ブラウザ(WebView)で認可する仕様のクライアントコンストラクタ
         /// </summary>
         /// <param name="config"> 各種パラメータが含まれたインスタンス。 基本はデフォルトを使用する </param>

@@ -23,5 +23,28 @@ namespace Caldatra.VroidSdk.Oauth
         );
 
         IStrategy ForceRefreshCode(Action<Account> onAccountAuth, Action<Exception> onFailed);
+
+        // Called by the API classes and ApiLink.
+        /// <summary>
+        /// Sends the request; an error reply goes to onError as ApiErrorFormat, a 401 first refreshes
+        /// the token and hands the new account to onRefreshed, a failure with no reply goes to
+        /// onHttpError.
+        /// </summary>
+        void ApiRequest(ApiRequest request, Action<IHttpResponse> onSuccess, Action<Api.DataModel.ApiErrorFormat> onError,
+            Action<Account> onRefreshed, Action<HttpRequestFailedException> onHttpError)
+            => Networking.ApiRequest.Send(this, request, onSuccess, onError, onRefreshed, onHttpError);
+
+        /// <summary>
+        /// Sends the request without a login retry: a 401 goes to onRefreshError, every other failure
+        /// to onError.
+        /// </summary>
+        void ApiRequest(ApiRequest request, Action<IHttpResponse> onSuccess, Action<Api.DataModel.ApiErrorFormat> onError,
+            Action<Api.DataModel.ApiErrorFormat> onRefreshError)
+            => Networking.ApiRequest.Send(this, request, onSuccess, onError, onRefreshError);
+
+        /// <summary>Takes over an account obtained by a refresh.</summary>
+        void OnLoggedIn(Account account)
+        {
+        }
     }
 }

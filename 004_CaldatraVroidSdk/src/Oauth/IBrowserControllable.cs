@@ -9,5 +9,12 @@ namespace Caldatra.VroidSdk.Oauth
     {
         void OpenBrowserWindow(string url, Action<string> onRegisterCodeReceived, Action<Exception> onFailed);
         void CleanUp();
+
+        // Called by Strategy.AuthCode: the page is loaded as HTML, each finished load reports its URL.
+        void AddOnLoadFinishAction(Action<string> onLoadFinish);
+        void AddOnWindowShowAction(Action<string> onWindowShow);
+        void LoadHtml(string html);
+        void ShowBrowser();
+        void UnloadBrowser();
     }
 }

@@ -9,5 +9,11 @@ namespace Caldatra.VroidSdk.Storage
         Type Load();
         void Delete();
         bool IsFileExist();
+
+        // Read by Client, which writes and reads the file as a stream.
+        System.IO.Stream CreateFile();
+        System.IO.Stream OpenRead();
+        bool Exists();
+        void DeleteFile();
     }
 }

@@ -52,9 +52,9 @@ public unsafe sealed class _PrivateImplementationDetails_ : global::Il2CppSystem
     }
     /// <summary>
     /// Declares the managed counterpart of a fixed-size native blob; the native name carries its
-    /// size in bytes, 1303, which this struct declares no fields for.
+    /// size in bytes, 1303, which this struct reserves without fields.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 1303)]
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1303")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -65,7 +65,7 @@ public unsafe sealed class _PrivateImplementationDetails_ : global::Il2CppSystem
             Il2CppClassPointerStore<@_PrivateImplementationDetails_.ValueTypeNPrivateSealed0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<@_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=1303");
         }
     }
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 1601)]
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1601")]
     public struct ValueTypeNPrivateSealed1
     {

@@ -1,53 +1,15 @@
 namespace Il2CppSystem.Xml;
 
-public class XmlMtomReader : XmlDictionaryReader
+public partial class XmlMtomReader : XmlDictionaryReader
 {
     /// <summary>
     /// Managed wrapper over a native reader object. Every member forwards through the IL2CPP
     /// runtime and converts the native result back to managed types. No state is held on the
     /// managed side, so every call reaches the native object.
     /// </summary>
-    public class XopIncludeReader : XmlDictionaryReader
+    public partial class XopIncludeReader : XmlDictionaryReader
     {
-        private static readonly nint NativeMethodInfoPtr_get_Quotas_Public_Virtual_get_XmlDictionaryReaderQuotas_0;
-
-        private static readonly nint NativeMethodInfoPtr_get_NodeType_Public_Virtual_get_XmlNodeType_0;
-
-        private static readonly nint NativeMethodInfoPtr_Read_Public_Virtual_Boolean_0;
-
-        private static readonly nint NativeMethodInfoPtr_get_Value_Public_Virtual_get_String_0;
-
-        private static readonly nint NativeMethodInfoPtr_ReadContentAsString_Public_Virtual_String_0;
-
-        private static readonly nint NativeMethodInfoPtr_get_AttributeCount_Public_Virtual_get_Int32_0;
-
-        private static readonly nint NativeMethodInfoPtr_get_BaseURI_Public_Virtual_get_String_0;
-
-        private static readonly nint NativeMethodInfoPtr_get_CanReadBinaryContent_Public_Virtual_get_Boolean_0;
-
-        private static readonly nint NativeMethodInfoPtr_get_CanReadValueChunk_Public_Virtual_get_Boolean_0;
-
-        private static readonly nint NativeMethodInfoPtr_get_CanResolveEntity_Public_Virtual_get_Boolean_0;
-
-        private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
-
-        private static readonly nint NativeMethodInfoPtr_CloseStreams_Private_Void_0;
-
-        private static readonly nint NativeMethodInfoPtr_get_Depth_Public_Virtual_get_Int32_0;
-
-        private static readonly nint NativeMethodInfoPtr_get_EOF_Public_Virtual_get_Boolean_0;
-
-        private static readonly nint NativeMethodInfoPtr_GetAttribute_Public_Virtual_String_String_0;
-
-        private static readonly nint NativeMethodInfoPtr_GetAttribute_Public_Virtual_String_String_String_0;
-
-        private static readonly nint NativeMethodInfoPtr_GetAttribute_Public_Virtual_String_XmlDictionaryString_XmlDictionaryString_0;
-
-        private static readonly nint NativeMethodInfoPtr_get_HasAttributes_Public_Virtual_get_Boolean_0;
-
-        private static readonly nint NativeMethodInfoPtr_get_HasValue_Public_Virtual_get_Boolean_0;
-
-        private static readonly nint NativeMethodInfoPtr_get_IsDefault_Public_Virtual_get_Boolean_0;
+        // The handles these members use are declared once, in XmlMtomReader.XopIncludeReader.cs.
 
         public override unsafe XmlDictionaryReaderQuotas Quotas
         {

@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppUniGLTF.Extensions.OBVIMEX_vrm;
-using Il2CppVRMShaders.MaterialFactory;
+using static Il2CppVRMShaders.MaterialFactory;
 using Il2CppVrmLib;
 using UnityEngine;
 

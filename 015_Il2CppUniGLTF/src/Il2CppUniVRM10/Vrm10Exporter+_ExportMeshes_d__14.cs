@@ -266,6 +266,28 @@ public partial class Vrm10Exporter : Il2CppSystem.Object
 			return result;
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr___l__initialThreadId;
+		private static readonly IntPtr NativeFieldInfoPtr_groups;
+		private static readonly IntPtr NativeFieldInfoPtr___3__groups;
+		private static readonly IntPtr NativeFieldInfoPtr_materials;
+		private static readonly IntPtr NativeFieldInfoPtr___3__materials;
+		private static readonly IntPtr NativeFieldInfoPtr_data;
+		private static readonly IntPtr NativeFieldInfoPtr___3__data;
+		private static readonly IntPtr NativeFieldInfoPtr_option;
+		private static readonly IntPtr NativeFieldInfoPtr___3__option;
+		private static readonly IntPtr NativeFieldInfoPtr___7__wrap1;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr___m__Finally1_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_UniGLTF_glTFMesh__get_Current_Private_Virtual_Final_New_get_glTFMesh_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_UniGLTF_glTFMesh__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_glTFMesh_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
 		/// <summary>
 		/// Binds this wrapper to the native nested iterator type and caches field and method
 		/// handles once, before any instance member runs. Every accessor and call below depends on

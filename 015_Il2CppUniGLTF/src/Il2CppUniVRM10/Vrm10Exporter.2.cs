@@ -132,6 +132,13 @@ namespace Il2CppUniVRM10
                 }
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr_nodes;
+            private static readonly IntPtr NativeFieldInfoPtr___9__1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ExportNodes_b__1_Internal_Int32_Node_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ExportNodes_b__0_Internal_Int32_Node_0;
+
             static unsafe __c__DisplayClass15_0()
             {
                 // Resolves the native nested class by its runtime name under the outer exporter

@@ -27,13 +27,7 @@ namespace Il2CppUniVRM10 {
                 return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(c);
             }
             
-            /// <summary>
-            /// Wraps an existing native object without running any native constructor. The pointer
-            /// must refer to an instance of this exact nested class, or the field offsets used
-            /// below read the wrong memory.
-            /// </summary>
-            public __c__DisplayClass23_0(nint pointer) : base(pointer) {
-            }
+            // The pointer constructor repeats the one in Vrm10Exporter.2.cs and is built from there.
             
             public unsafe ModelExporter converter {
                 get {

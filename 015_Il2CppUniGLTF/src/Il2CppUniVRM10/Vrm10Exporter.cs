@@ -125,6 +125,11 @@ namespace Il2CppUniVRM10
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
+        public Vrm10Exporter(nint pointer)
+            : base(pointer)
+        {
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1004267, XrefRangeEnd = 1004269, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public virtual unsafe void Dispose()

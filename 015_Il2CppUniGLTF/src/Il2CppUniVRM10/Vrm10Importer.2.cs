@@ -9,7 +9,7 @@ using Il2CppUniGLTF;
 using Il2CppUniGLTF.Extensions.OBVIMEX_vrm;
 using Il2CppVrmLib;
 using Il2CppVRMShaders;
-using Il2CppVRMShaders.MaterialFactory;
+using static Il2CppVRMShaders.MaterialFactory;
 using System;
 using UnityEngine;
 using Node = Il2CppVrmLib.Node;

@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppVrmLib;
 using System;
 using UnityEngine;
+using Mesh = UnityEngine.Mesh;
 namespace Il2CppUniVRM10;
 public partial class Vrm10Importer : Il2CppUniGLTF.ImporterContext
 {

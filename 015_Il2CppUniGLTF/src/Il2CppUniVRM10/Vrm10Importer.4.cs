@@ -182,6 +182,14 @@ namespace Il2CppUniVRM10
             /// </summary>
             public _LoadVrmThumbnailAsync_d__14() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_LoadVrmThumbnailAsync_d__14>.NativeClassPtr)) { }
 
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly IntPtr NativeFieldInfoPtr_awaitCaller;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
             // Static constructor
             static _LoadVrmThumbnailAsync_d__14()
             {

@@ -10,6 +10,7 @@ using Il2CppSystem;
 using Il2CppSystem.Net.Http;
 using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Threading.Tasks;
+using Account = Il2CppCaldatra.VroidSdk.Oauth.DataModel.Account; // the OAuth account, not Api.DataModel.Account
 
 namespace Il2CppCaldatra.VroidSdk.Api;
 

@@ -73,6 +73,23 @@ namespace Il2CppCaldatra.VroidSdk.Api
                     IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(DefaultApi.__c__DisplayClass1_0.NativeFieldInfoPtr_onError), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
+
+            // The handles this closure's members use, looked up by name below.
+            private static readonly IntPtr NativeFieldInfoPtr_onSuccess;
+            private static readonly IntPtr NativeFieldInfoPtr_onError;
+
+            static __c__DisplayClass1_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DefaultApi>.NativeClassPtr, "<>c__DisplayClass1_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr);
+                NativeFieldInfoPtr_onSuccess = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, "onSuccess");
+                NativeFieldInfoPtr_onError = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, "onError");
+            }
+
+            public __c__DisplayClass1_0(IntPtr pointer)
+                : base(pointer)
+            {
+            }
         }
 
 

@@ -7,6 +7,7 @@ using Il2CppCaldatra.VroidSdk.Api.DataModel;
 using Il2CppCaldatra.VroidSdk.Networking;
 using Il2CppCaldatra.VroidSdk.Oauth.DataModel;
 using System;
+using Account = Il2CppCaldatra.VroidSdk.Oauth.DataModel.Account; // the OAuth account, not Api.DataModel.Account
 
 namespace Il2CppCaldatra.VroidSdk.Api
 {

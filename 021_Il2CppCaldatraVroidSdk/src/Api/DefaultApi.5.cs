@@ -54,6 +54,11 @@ public sealed partial class DefaultApi : ApiBase
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr_onProgress;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__GetDownloadLicensesDownloadAsync_b__0_Internal_Void_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr__GetDownloadLicensesDownloadAsync_b__2_Internal_Void_Single_0;
+
         static __c__DisplayClass56_0()
         {
             // The nested type is found by its runtime name under DefaultApi, so DefaultApi's class

@@ -7,6 +7,7 @@ using Il2CppCaldatra.VroidSdk.Networking;
 using Il2CppCaldatra.VroidSdk.Oauth.DataModel;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.CompilerServices;
+using Account = Il2CppCaldatra.VroidSdk.Oauth.DataModel.Account; // the OAuth account, not Api.DataModel.Account
 
 namespace Il2CppCaldatra.VroidSdk.Api;
 
@@ -176,6 +177,32 @@ public sealed partial class DefaultApi : ApiBase
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 
+		// The handles this state machine's members use, looked up by name below.
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_characterId;
+		private static readonly IntPtr NativeFieldInfoPtr__response_5__2;
+		private static readonly IntPtr NativeFieldInfoPtr___7__wrap2;
+		private static readonly IntPtr NativeFieldInfoPtr___7__wrap3;
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly IntPtr NativeFieldInfoPtr___u__2;
+
+		static _GetCharactersAsync_d__43()
+		{
+			Il2CppClassPointerStore<_GetCharactersAsync_d__43>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DefaultApi>.NativeClassPtr, "<GetCharactersAsync>d__43");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_GetCharactersAsync_d__43>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetCharactersAsync_d__43>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetCharactersAsync_d__43>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetCharactersAsync_d__43>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_characterId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetCharactersAsync_d__43>.NativeClassPtr, "characterId");
+			NativeFieldInfoPtr__response_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetCharactersAsync_d__43>.NativeClassPtr, "<response>5__2");
+			NativeFieldInfoPtr___7__wrap2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetCharactersAsync_d__43>.NativeClassPtr, "<>7__wrap2");
+			NativeFieldInfoPtr___7__wrap3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetCharactersAsync_d__43>.NativeClassPtr, "<>7__wrap3");
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetCharactersAsync_d__43>.NativeClassPtr, "<>u__1");
+			NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetCharactersAsync_d__43>.NativeClassPtr, "<>u__2");
+		}
+
 		/// <summary>
 		/// Wraps a native object that already exists at this pointer; no new object is allocated.
 		/// </summary>
@@ -195,7 +222,7 @@ public sealed partial class DefaultApi : ApiBase
 	}
 
 	[ObfuscatedName("Caldatra.VroidSdk.Api.DefaultApi+<GetCharactersModelsAsync>d__44")]
-	public sealed class _GetCharactersModelsAsync_d__44 : Il2CppSystem.ValueType
+	public sealed partial class _GetCharactersModelsAsync_d__44 : Il2CppSystem.ValueType
 	{
 		/// <summary>
 		/// Field and method handles are filled once by the static constructor, and every accessor

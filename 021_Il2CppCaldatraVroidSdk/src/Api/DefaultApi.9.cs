@@ -23,6 +23,34 @@ namespace Il2CppCaldatra.VroidSdk.Api
     {
         public sealed partial class _PostArtworksAsync_d__61 : Il2CppSystem.ValueType
         {
+            // The handles this state machine's members use, looked up by name below.
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr_requestParams;
+            private static readonly IntPtr NativeFieldInfoPtr__response_5__2;
+            private static readonly IntPtr NativeFieldInfoPtr___7__wrap2;
+            private static readonly IntPtr NativeFieldInfoPtr___7__wrap3;
+            private static readonly IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly IntPtr NativeFieldInfoPtr___u__2;
+            private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
+            static _PostArtworksAsync_d__61()
+            {
+                Il2CppClassPointerStore<_PostArtworksAsync_d__61>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DefaultApi>.NativeClassPtr, "<PostArtworksAsync>d__61");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PostArtworksAsync_d__61>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostArtworksAsync_d__61>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostArtworksAsync_d__61>.NativeClassPtr, "<>t__builder");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostArtworksAsync_d__61>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_requestParams = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostArtworksAsync_d__61>.NativeClassPtr, "requestParams");
+                NativeFieldInfoPtr__response_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostArtworksAsync_d__61>.NativeClassPtr, "<response>5__2");
+                NativeFieldInfoPtr___7__wrap2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostArtworksAsync_d__61>.NativeClassPtr, "<>7__wrap2");
+                NativeFieldInfoPtr___7__wrap3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostArtworksAsync_d__61>.NativeClassPtr, "<>7__wrap3");
+                NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostArtworksAsync_d__61>.NativeClassPtr, "<>u__1");
+                NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostArtworksAsync_d__61>.NativeClassPtr, "<>u__2");
+                NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PostArtworksAsync_d__61>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+            }
+
             /// <summary>
             /// Wraps an existing native boxed instance without allocating.
             /// </summary>

@@ -8,6 +8,7 @@ using Il2CppCaldatra.VroidSdk.Oauth.DataModel;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.CompilerServices;
+using Account = Il2CppCaldatra.VroidSdk.Oauth.DataModel.Account; // the OAuth account, not Api.DataModel.Account
 
 namespace Il2CppCaldatra.VroidSdk.Api;
 
@@ -354,6 +355,40 @@ public sealed partial class DefaultApi : ApiBase
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns the bool boxed, and it is read from the unboxed data.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
+
+		// The handles this state machine's members use, looked up by name below.
+		private static readonly nint NativeFieldInfoPtr___1__state;
+		private static readonly nint NativeFieldInfoPtr___t__builder;
+		private static readonly nint NativeFieldInfoPtr_maxId;
+		private static readonly nint NativeFieldInfoPtr_count;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr__requestParams_5__2;
+		private static readonly nint NativeFieldInfoPtr__response_5__3;
+		private static readonly nint NativeFieldInfoPtr___7__wrap3;
+		private static readonly nint NativeFieldInfoPtr___7__wrap4;
+		private static readonly nint NativeFieldInfoPtr___u__1;
+		private static readonly nint NativeFieldInfoPtr___u__2;
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
+		static _GetHeartsAsyncWithLink_d__51()
+		{
+			Il2CppClassPointerStore<_GetHeartsAsyncWithLink_d__51>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DefaultApi>.NativeClassPtr, "<GetHeartsAsyncWithLink>d__51");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_GetHeartsAsyncWithLink_d__51>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetHeartsAsyncWithLink_d__51>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetHeartsAsyncWithLink_d__51>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr_maxId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetHeartsAsyncWithLink_d__51>.NativeClassPtr, "maxId");
+			NativeFieldInfoPtr_count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetHeartsAsyncWithLink_d__51>.NativeClassPtr, "count");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetHeartsAsyncWithLink_d__51>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr__requestParams_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetHeartsAsyncWithLink_d__51>.NativeClassPtr, "<requestParams>5__2");
+			NativeFieldInfoPtr__response_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetHeartsAsyncWithLink_d__51>.NativeClassPtr, "<response>5__3");
+			NativeFieldInfoPtr___7__wrap3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetHeartsAsyncWithLink_d__51>.NativeClassPtr, "<>7__wrap3");
+			NativeFieldInfoPtr___7__wrap4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetHeartsAsyncWithLink_d__51>.NativeClassPtr, "<>7__wrap4");
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetHeartsAsyncWithLink_d__51>.NativeClassPtr, "<>u__1");
+			NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetHeartsAsyncWithLink_d__51>.NativeClassPtr, "<>u__2");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetHeartsAsyncWithLink_d__51>.NativeClassPtr, false, "MoveNext", "System.Void");
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetHeartsAsyncWithLink_d__51>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
 		}
 
 		public _GetHeartsAsyncWithLink_d__51(nint pointer)

@@ -106,6 +106,74 @@ namespace Il2CppCaldatra.VroidSdk.Api
             NativeMethodInfoPtr_Method_CompilerControlled_Static_String_String_String_String_PDM_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664133);
         }
 
+        // The method handles the static constructor above looks up.
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Client_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAccount_Public_Void_Action_1_Account_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAccountCharacterModels_Public_Void_Int32_String_Action_2_List_1_CharacterModel_ApiLinksFormat_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAccountCharacterModels_Public_Void_Int32_String_Action_1_List_1_CharacterModel_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAccountCharacterModels_Public_Void_Int32_Action_2_List_1_CharacterModel_ApiLinksFormat_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAccountCharacterModels_Public_Void_Int32_Action_1_List_1_CharacterModel_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAccountCharacters_Public_Void_Int32_String_Action_2_List_1_Character_ApiLinksFormat_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAccountCharacters_Public_Void_Int32_String_Action_1_List_1_Character_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAccountCharacters_Public_Void_Int32_Action_2_List_1_Character_ApiLinksFormat_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAccountCharacters_Public_Void_Int32_Action_1_List_1_Character_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetCharacterModels_Public_Void_String_Action_1_CharacterModelDetail_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PostCharacterModelsBatch_Public_Void_Il2CppStringArray_Action_1_List_1_CharacterModel_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetCharacters_Public_Void_String_Action_1_CharacterDetail_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetCharactersModels_Public_Void_String_Int32_String_Action_2_List_1_CharacterModel_ApiLinksFormat_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetCharactersModels_Public_Void_String_Int32_String_Action_1_List_1_CharacterModel_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetCharactersModels_Public_Void_String_Int32_Action_2_List_1_CharacterModel_ApiLinksFormat_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetCharactersModels_Public_Void_String_Int32_Action_1_List_1_CharacterModel_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetStaffPicks_Public_Void_Int32_Action_1_List_1_StaffPicksCharacterModel_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetStaffPicks_Public_Void_Int32_Action_2_List_1_StaffPicksCharacterModel_ApiLinksFormat_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PostCharacterModelsPropertiesBatch_Public_Void_List_1_String_Action_1_List_1_CharacterModelProperty_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetCharacterModelsProperty_Public_Void_String_Action_1_CharacterModelProperty_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetHearts_Public_Void_Int32_String_Action_2_List_1_CharacterModel_ApiLinksFormat_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetHearts_Public_Void_Int32_Action_2_List_1_CharacterModel_ApiLinksFormat_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetHearts_Public_Void_Int32_String_Action_1_List_1_CharacterModel_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetHearts_Public_Void_Int32_Action_1_List_1_CharacterModel_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetDownloadLicenses_Public_Virtual_Final_New_Void_String_Action_1_DownloadLicense_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PostDownloadLicenses_Public_Virtual_Final_New_Void_String_Action_1_DownloadLicense_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DeleteDownloadLicenses_Public_Void_String_Action_1_EmptySerializer_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetDownloadLicensesDownload_Public_Virtual_Final_New_Void_String_Action_1_Il2CppStructArray_1_Byte_Action_1_Single_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetDownloadLicensesDownload_Public_Virtual_Final_New_Void_String_Int32_Action_1_Il2CppStructArray_1_Byte_Action_1_Single_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetUsersArtworks_Public_Void_User_Int32_Action_1_List_1_Artwork_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetUsersArtworks_Public_Void_User_Int32_Action_2_List_1_Artwork_ApiLinksFormat_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetUsersArtworks_Public_Void_User_Int32_String_Action_2_List_1_Artwork_ApiLinksFormat_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetArtworks_Public_Void_String_Action_1_ArtworkDetail_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PostArtworkMediaImages_Public_Void_PostArtworkMediaImagesParams_Action_1_ArtworkMedium_Action_1_Single_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PostArtworks_Public_Void_PostArtworksParams_Action_1_ArtworkDetail_Action_1_ApiErrorFormat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAccountAsync_Public_Task_1_Account_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAccountCharacterModelsAsync_Public_Task_1_List_1_CharacterModel_Int32_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAccountCharacterModelsAsyncWithLink_Public_Task_1_WithLink_1_List_1_CharacterModel_Int32_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAccountCharactersAsync_Public_Task_1_List_1_Character_Int32_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAccountCharactersAsyncWithLink_Public_Task_1_WithLink_1_List_1_Character_Int32_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetCharacterModelsAsync_Public_Task_1_CharacterModelDetail_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PostCharacterModelsBatchAsync_Public_Task_1_List_1_CharacterModel_Il2CppStringArray_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetCharactersAsync_Public_Task_1_CharacterDetail_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetCharactersModelsAsync_Public_Task_1_List_1_CharacterModel_String_Int32_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetCharactersModelsAsyncWithLink_Public_Task_1_WithLink_1_List_1_CharacterModel_String_Int32_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetStaffPicksAsync_Public_Task_1_List_1_StaffPicksCharacterModel_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetStaffPicksAsyncWithLink_Public_Task_1_WithLink_1_List_1_StaffPicksCharacterModel_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PostCharacterModelsPropertiesBatchAsync_Public_Task_1_List_1_CharacterModelProperty_List_1_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetCharacterModelsPropertyAsync_Public_Task_1_CharacterModelProperty_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetHeartsAsync_Public_Task_1_List_1_CharacterModel_Int32_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetHeartsAsyncWithLink_Public_Task_1_WithLink_1_List_1_CharacterModel_Int32_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetDownloadLicensesAsync_Public_Virtual_Final_New_Task_1_DownloadLicense_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PostDownloadLicensesAsync_Public_Virtual_Final_New_Task_1_DownloadLicense_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DeleteDownloadLicensesAsync_Public_Task_1_EmptySerializer_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetDownloadLicensesDownloadAsync_Public_Virtual_Final_New_Task_1_Il2CppStructArray_1_Byte_String_Action_1_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetDownloadLicensesDownloadAsync_Public_Virtual_Final_New_Task_1_Il2CppStructArray_1_Byte_String_Int32_Action_1_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetUsersArtworksAsync_Public_Task_1_List_1_Artwork_User_Int32_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetUsersArtworksAsyncWithLink_Public_Task_1_WithLink_1_List_1_Artwork_User_Int32_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetArtworksAsync_Public_Task_1_ArtworkDetail_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PostArtworkMediaImagesAsync_Public_Task_1_ArtworkMedium_PostArtworkMediaImagesParams_Action_1_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PostArtworksAsync_Public_Task_1_ArtworkDetail_PostArtworksParams_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method_CompilerControlled_Static_String_Il2CppStringArray_PDM_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method_CompilerControlled_Static_String_String_String_PDM_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method_CompilerControlled_Static_String_String_String_String_PDM_0;
+
         /// <summary>
         /// Initializes a new instance of the <see cref="DefaultApi"/> class
         /// </summary>

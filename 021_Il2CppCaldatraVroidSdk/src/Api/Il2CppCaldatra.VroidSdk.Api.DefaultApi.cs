@@ -35,6 +35,21 @@ public sealed partial class DefaultApi : ApiBase
 				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((byte*)thisPointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppCaldatra.VroidSdk.Api.DefaultApi.__c__DisplayClass34_0.NativeFieldInfoPtr_requestParams)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+
+		// The handle the requestParams property uses, looked up by name below.
+		private static readonly nint NativeFieldInfoPtr_requestParams;
+
+		static __c__DisplayClass34_0()
+		{
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppCaldatra.VroidSdk.Api.DefaultApi.__c__DisplayClass34_0>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppCaldatra.VroidSdk.Api.DefaultApi>.NativeClassPtr, "<>c__DisplayClass34_0");
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppCaldatra.VroidSdk.Api.DefaultApi.__c__DisplayClass34_0>.NativeClassPtr);
+			NativeFieldInfoPtr_requestParams = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppCaldatra.VroidSdk.Api.DefaultApi.__c__DisplayClass34_0>.NativeClassPtr, "requestParams");
+		}
+
+		public __c__DisplayClass34_0(nint pointer)
+			: base(pointer)
+		{
+		}
 	}
 
 	/// <summary>
@@ -408,6 +423,11 @@ public sealed partial class DefaultApi : ApiBase
 			global::Il2CppCaldatra.VroidSdk.Api.DefaultApi.__c__DisplayClass37_0.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppCaldatra.VroidSdk.Api.DefaultApi.__c__DisplayClass37_0>.NativeClassPtr, 100664193);
 			global::Il2CppCaldatra.VroidSdk.Api.DefaultApi.__c__DisplayClass37_0.NativeMethodInfoPtr__GetAccountCharacterModelsAsync_b__0_Internal_Void_ApiErrorFormat_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppCaldatra.VroidSdk.Api.DefaultApi.__c__DisplayClass37_0>.NativeClassPtr, 100664194);
 			global::Il2CppCaldatra.VroidSdk.Api.DefaultApi.__c__DisplayClass37_0.NativeMethodInfoPtr_Method_CompilerControlled_Static_HttpRequestException_String_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppCaldatra.VroidSdk.Api.DefaultApi.__c__DisplayClass37_0>.NativeClassPtr, 100664195);
+		}
+
+		public __c__DisplayClass37_0(nint pointer)
+			: base(pointer)
+		{
 		}
 	}
 }

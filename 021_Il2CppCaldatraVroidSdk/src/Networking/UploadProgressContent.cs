@@ -1,3 +1,4 @@
+using System;
 namespace Il2CppCaldatra.VroidSdk.Networking;
 
 public sealed unsafe class UploadProgressContent : Il2CppSystem.Net.Http.HttpContent

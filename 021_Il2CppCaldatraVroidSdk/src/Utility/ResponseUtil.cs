@@ -53,6 +53,7 @@ using Il2CppSystem.Threading.Tasks;
 using Il2CppSystem.Threading;
 using Il2CppSystem.Xml;
 using Il2CppInterop.Runtime.Attributes;
+using Account = Il2CppCaldatra.VroidSdk.Oauth.DataModel.Account; // the OAuth account, not Api.DataModel.Account
 
 namespace Il2CppCaldatra.VroidSdk.Utility {
 	/// <summary>

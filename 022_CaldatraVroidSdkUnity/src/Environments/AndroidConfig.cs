@@ -6,7 +6,7 @@ namespace Caldatra.VroidSdk.Unity.Environments
 	/// <summary>
 	/// Android platform configuration.
 	/// </summary>
-	public sealed class AndroidConfig : ISdkConfig
+	public sealed partial class AndroidConfig : ISdkConfig
 	{
 		/// <summary>
 		/// An arbitrary string used for login to an Android device.

@@ -6,7 +6,7 @@ namespace Caldatra.VroidSdk.Unity.Environments
 	/// <summary>
 	/// Default configuration.
 	/// </summary>
-	public sealed class DefaultConfig : ISdkConfig
+	public sealed partial class DefaultConfig : ISdkConfig
 	{
 		/// <summary>
 		/// An arbitrary string used for login.

@@ -9,7 +9,7 @@ namespace Caldatra.VroidSdk.Unity.Environments
 	/// <summary>
 	/// Desktop platform configuration.
 	/// </summary>
-	public sealed class DesktopConfig : ISdkConfig
+	public sealed partial class DesktopConfig : ISdkConfig
 	{
 		/// <summary>
 		/// An arbitrary string used for login to an Desktop.

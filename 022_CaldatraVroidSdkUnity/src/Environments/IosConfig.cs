@@ -6,7 +6,7 @@ namespace Caldatra.VroidSdk.Unity.Environments
 	/// <summary>
 	/// iOS platform configuration.
 	/// </summary>
-	public sealed class IosConfig : ISdkConfig
+	public sealed partial class IosConfig : ISdkConfig
 	{
 		/// <summary>
 		/// An arbitrary string used for login to an iOS device.

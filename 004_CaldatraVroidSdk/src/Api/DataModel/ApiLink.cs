@@ -70,8 +70,8 @@ namespace Caldatra.VroidSdk.Api.DataModel
 				ApiResponseTemplate<T> template = deserializer.Deserialize(response);
 				taskCompletionSource.SetResult(new WithLink<T>
 				{
-					data = template.data,
-					_links = template._links
+					Data = template.data,
+					Link = template._links
 				});
 			}, delegate (ApiErrorFormat error) {
 				// API errors fault the task as HttpRequestFailedException carrying the code and

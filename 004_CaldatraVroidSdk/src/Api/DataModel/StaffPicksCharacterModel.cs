@@ -17,7 +17,8 @@ namespace Caldatra.VroidSdk.Api.DataModel
 
 		public DateTime? PickupAt()
 		{
-			return null;
+			return DateTime.TryParse(created_at, System.Globalization.CultureInfo.InvariantCulture,
+				System.Globalization.DateTimeStyles.AdjustToUniversal, out var pickupAt) ? pickupAt : (DateTime?)null;
 		}
 	}
 }

@@ -26,5 +26,28 @@ namespace Caldatra.VroidSdk.Api.DataModel
 		public string other_permission_url;
 
 		public string commercial_ussage_name;
+
+		// The fields VRM 0.x shares with VRM 1.0 (VRMMeta fills them for both).
+		public string[] authors;
+
+		public string copyright_information;
+
+		public string avatar_permission;
+
+		public bool? allow_excessively_violent_usage;
+
+		public bool? allow_excessively_sexual_usage;
+
+		public string commercial_usage;
+
+		public bool? allow_political_or_religious_usage;
+
+		public bool? allow_antisocial_or_hate_usage;
+
+		public string credit_notation;
+
+		public bool? allow_redistribution;
+
+		public string modification;
 	}
 }

@@ -11,7 +11,7 @@ namespace Caldatra.VroidSdk.Api.DataModel
         /// <summary>
         /// Deserialization callback.
         /// </summary>
-        [OnDeserializing]
+        [OnDeserialized]
         private void OnDeserializing(StreamingContext context)
         {
             // Chooses the format-specific object from the version string. At most one of vrm0 and
@@ -31,26 +31,26 @@ namespace Caldatra.VroidSdk.Api.DataModel
                     {
                         version = Version,
                         authors = Authors,
-                        copyrightInformation = CopyrightInformation,
-                        avatarPermission = AvatarPermission,
-                        allowExcessivelyViolentUsage = AllowExcessivelyViolentUsage,
-                        allowExcessivelySexualUsage = AllowExcessivelySexualUsage,
-                        commercialUsage = CommercialUsage,
-                        allowPoliticalOrReligiousUsage = AllowPoliticalOrReligiousUsage,
-                        allowAntisocialOrHateUsage = AllowAntisocialOrHateUsage,
-                        creditNotation = CreditNotation,
-                        allowRedistribution = AllowRedistribution,
+                        copyright_information = CopyrightInformation,
+                        avatar_permission = AvatarPermission,
+                        allow_excessively_violent_usage = AllowExcessivelyViolentUsage,
+                        allow_excessively_sexual_usage = AllowExcessivelySexualUsage,
+                        commercial_usage = CommercialUsage,
+                        allow_political_or_religious_usage = AllowPoliticalOrReligiousUsage,
+                        allow_antisocial_or_hate_usage = AllowAntisocialOrHateUsage,
+                        credit_notation = CreditNotation,
+                        allow_redistribution = AllowRedistribution,
                         modification = Modification,
                         title = Title,
                         author = Author,
                         reference = Reference,
-                        licenseName = LicenseName,
-                        allowedUserName = AllowedUserName,
-                        sexualUssageName = SexualUssageName,
-                        violentUssageName = ViolentUssageName,
-                        contactInformation = ContactInformation,
-                        otherPermissionURL = OtherPermissionURL,
-                        commercialUssageName = CommercialUssageName,
+                        license_name = LicenseName,
+                        allowed_user_name = AllowedUserName,
+                        sexual_ussage_name = SexualUssageName,
+                        violent_ussage_name = ViolentUssageName,
+                        contact_information = ContactInformation,
+                        other_permission_url = OtherPermissionURL,
+                        commercial_ussage_name = CommercialUssageName,
                     };
                     break;
                 // Only the exact string "1.0" selects this branch. A string such as "1.1" or "1"
@@ -62,15 +62,15 @@ namespace Caldatra.VroidSdk.Api.DataModel
                     {
                         version = Version,
                         authors = Authors,
-                        copyrightInformation = CopyrightInformation,
-                        avatarPermission = AvatarPermission,
-                        allowExcessivelyViolentUsage = AllowExcessivelyViolentUsage,
-                        allowExcessivelySexualUsage = AllowExcessivelySexualUsage,
-                        commercialUsage = CommercialUsage,
-                        allowPoliticalOrReligiousUsage = AllowPoliticalOrReligiousUsage,
-                        allowAntisocialOrHateUsage = AllowAntisocialOrHateUsage,
-                        creditNotation = CreditNotation,
-                        allowRedistribution = AllowRedistribution,
+                        copyright_information = CopyrightInformation,
+                        avatar_permission = AvatarPermission,
+                        allow_excessively_violent_usage = AllowExcessivelyViolentUsage,
+                        allow_excessively_sexual_usage = AllowExcessivelySexualUsage,
+                        commercial_usage = CommercialUsage,
+                        allow_political_or_religious_usage = AllowPoliticalOrReligiousUsage,
+                        allow_antisocial_or_hate_usage = AllowAntisocialOrHateUsage,
+                        credit_notation = CreditNotation,
+                        allow_redistribution = AllowRedistribution,
                         modification = Modification
                     };
                     break;

@@ -84,8 +84,8 @@ namespace Caldatra.VroidSdk.Networking.Connections
         async Task<IHttpResponse> IHttpConnection.DeleteAsync() => await Delete();
 
         /// <summary>
-        /// Headers go through Headers.Add, which validates names, so content headers such as
-        /// Content-Type cannot be set here.
+        /// Content headers such as Content-Type are not request headers; TryAddWithoutValidation
+        /// leaves them out, and the content sets its own.
         /// </summary>
         private HttpRequestMessage CreateRequest(HttpMethod method, string url)
         {
@@ -95,7 +95,7 @@ namespace Caldatra.VroidSdk.Networking.Connections
             {
                 foreach (var kv in Header.ToDictionary())
                 {
-                    httpRequest.Headers.Add(kv.Key, kv.Value);
+                    httpRequest.Headers.TryAddWithoutValidation(kv.Key, kv.Value);
                 }
             }
 
@@ -150,7 +150,7 @@ namespace Caldatra.VroidSdk.Networking.Connections
                 // code.
                 if(httpResponseModel.IsHttpError)
                 {
-                    throw new HttpRequestFailedException(httpResponseModel.RawErrorMessage, httpResponseModel.StatusCode, httpResponseModel.ResponseHeaders);
+                    throw new HttpRequestFailedException(httpResponseModel.RawErrorMessage, httpResponseModel.StatusCode, httpResponseModel.ResponseHeaders) { Response = httpResponseModel };
                 }
 
                 return httpResponseModel;
@@ -187,7 +187,7 @@ namespace Caldatra.VroidSdk.Networking.Connections
                     // this.
                     if(httpResponseModel.IsHttpError || httpResponseModel.Data == null)
                     {
-                        throw new HttpRequestFailedException(httpResponseModel.RawErrorMessage, httpResponseModel.StatusCode, httpResponseModel.ResponseHeaders);
+                        throw new HttpRequestFailedException(httpResponseModel.RawErrorMessage, httpResponseModel.StatusCode, httpResponseModel.ResponseHeaders) { Response = httpResponseModel };
                     }
 
                     return httpResponseModel;
@@ -224,7 +224,7 @@ namespace Caldatra.VroidSdk.Networking.Connections
 
                     if(httpResponseModel.IsHttpError || httpResponseModel.Data == null)
                     {
-                        throw new HttpRequestFailedException(httpResponseModel.RawErrorMessage, httpResponseModel.StatusCode, httpResponseModel.ResponseHeaders);
+                        throw new HttpRequestFailedException(httpResponseModel.RawErrorMessage, httpResponseModel.StatusCode, httpResponseModel.ResponseHeaders) { Response = httpResponseModel };
                     }
 
                     return httpResponseModel;
@@ -257,7 +257,7 @@ namespace Caldatra.VroidSdk.Networking.Connections
 
                 if(httpResponseModel.IsHttpError || httpResponseModel.Data == null)
                 {
-                    throw new HttpRequestFailedException(httpResponseModel.RawErrorMessage, httpResponseModel.StatusCode, httpResponseModel.ResponseHeaders);
+                    throw new HttpRequestFailedException(httpResponseModel.RawErrorMessage, httpResponseModel.StatusCode, httpResponseModel.ResponseHeaders) { Response = httpResponseModel };
                 }
 
                 return httpResponseModel;

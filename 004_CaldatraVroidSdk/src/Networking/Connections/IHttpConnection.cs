@@ -29,5 +29,11 @@ namespace Caldatra.VroidSdk.Networking.Connections
         Task<IHttpResponse> PutAsync();
         void DeleteAsync(Action<IHttpResponse> onSuccess, Action<HttpRequestFailedException> onError);
         Task<IHttpResponse> DeleteAsync();
+
+        /// <summary>
+        /// Sends the request with the verb it was built for (HttpConnection); a connection that
+        /// knows no verb sends GET.
+        /// </summary>
+        void EnqueueResponse(Action<IHttpResponse> onSuccess, Action<HttpRequestFailedException> onError) => GetAsync(onSuccess, onError);
     }
 }

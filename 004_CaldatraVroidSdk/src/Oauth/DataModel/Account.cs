@@ -73,7 +73,7 @@ namespace Caldatra.VroidSdk.Oauth.DataModel
 		public global::System.DateTime CreatedAtDateTime()
 		{
 			// CreatedAt is unix time in seconds, counted in UTC.
-			return default(DateTime);
+			return DateTimeOffset.FromUnixTimeSeconds(CreatedAt).UtcDateTime;
 		}
 
 		//
@@ -87,7 +87,7 @@ namespace Caldatra.VroidSdk.Oauth.DataModel
 		{
 			// ExpiresIn counts from CreatedAt, so CreatedAt 1000 with ExpiresIn 3600 gives an
 			// expiry at unix second 4600.
-			return default(DateTime);
+			return DateTimeOffset.FromUnixTimeSeconds(CreatedAt + ExpiresIn).UtcDateTime;
 		}
 
 		//
@@ -100,7 +100,7 @@ namespace Caldatra.VroidSdk.Oauth.DataModel
 		{
 			// Expiry is measured against CreatedAt plus ExpiresIn, the same instant
 			// ExpiresAtDateTime gives.
-			return default(bool);
+			return ExpiresAtDateTime() <= DateTime.UtcNow;
 		}
 
 		//
@@ -117,7 +117,7 @@ namespace Caldatra.VroidSdk.Oauth.DataModel
 		{
 			// Keys are read by their DataMember names, such as "access_token" and "expires_in",
 			// not by the property names.
-			return null;
+			return FromJson(global::System.Text.Encoding.UTF8.GetBytes(jsonString));
 		}
 
 		//
@@ -133,7 +133,64 @@ namespace Caldatra.VroidSdk.Oauth.DataModel
 		public static global::Caldatra.VroidSdk.Oauth.DataModel.Account FromJson(byte[] jsonBinary)
 		{
 			// Same contract as the string overload, for a reply body that is still raw bytes.
-			return null;
+			using (var stream = new global::System.IO.MemoryStream(jsonBinary))
+			{
+				return (Account)new DataContractJsonSerializer(typeof(Account)).ReadObject(stream);
+			}
+		}
+
+		// Read by Client and the strategies.
+		public long ExpireIn => ExpiresIn;
+
+		public long AccountCreatedAtUnixSec => CreatedAt;
+
+		/// <summary>
+		/// Reads a token reply; a reply without created_at counts from inqueryTime, the unix second
+		/// at which it was received.
+		/// </summary>
+		public static Account ofJson(string jsonString, long inqueryTime)
+		{
+			var account = FromJson(jsonString);
+			if (account.CreatedAt <= 0)
+			{
+				account.CreatedAt = inqueryTime;
+			}
+			return account;
+		}
+
+		/// <summary>
+		/// The account as JSON keys and values, for the account file.
+		/// </summary>
+		public static global::System.Collections.Generic.IDictionary<string, object> Serialize(Account account)
+		{
+			return new global::System.Collections.Generic.Dictionary<string, object>
+			{
+				{ "access_token", account.AccessToken },
+				{ "token_type", account.TokenType },
+				{ "refresh_token", account.RefreshToken },
+				{ "scope", account.Scope },
+				{ "expires_in", account.ExpiresIn },
+				{ "created_at", account.CreatedAt },
+			};
+		}
+
+		/// <summary>
+		/// The account from the keys Serialize writes; a missing key leaves its default.
+		/// </summary>
+		public static Account Deserialize(global::System.Collections.Generic.IDictionary<string, object> json)
+		{
+			string Text(string key) => json.TryGetValue(key, out var value) ? value as string : null;
+			long Number(string key) => json.TryGetValue(key, out var value) && value != null ? Convert.ToInt64(value) : 0;
+
+			return new Account
+			{
+				AccessToken = Text("access_token"),
+				TokenType = Text("token_type"),
+				RefreshToken = Text("refresh_token"),
+				Scope = Text("scope"),
+				ExpiresIn = Number("expires_in"),
+				CreatedAt = Number("created_at"),
+			};
 		}
 	}
 }

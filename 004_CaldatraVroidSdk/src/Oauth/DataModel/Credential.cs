@@ -60,7 +60,10 @@ namespace Caldatra.VroidSdk.Oauth.DataModel
 		public static global::Caldatra.VroidSdk.Oauth.DataModel.Credential FromJson(string jsonString)
 		{
 			// "scope" is a JSON array here, while Account.Scope is one string.
-			return null;
+			using (var stream = new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(jsonString)))
+			{
+				return (Credential)new DataContractJsonSerializer(typeof(Credential)).ReadObject(stream);
+			}
 		}
 
 		//
@@ -72,12 +75,12 @@ namespace Caldatra.VroidSdk.Oauth.DataModel
 		public string JoinScope()
 		{
 			// Turns the Scope list into the single delimited string form that Account.Scope holds.
-			return null;
+			return Join(" ", Scope ?? new List<string>());
 		}
 
 		internal static string Join(string e, IEnumerable<string> x)
 		{
-			return null;
+			return string.Join(e, x);
 		}
 	}
 }

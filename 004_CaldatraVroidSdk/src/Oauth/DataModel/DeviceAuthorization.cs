@@ -38,7 +38,7 @@ namespace Caldatra.VroidSdk.Oauth.DataModel
 		/// </summary>
 		public static global::Caldatra.VroidSdk.Oauth.DataModel.DeviceAuthorization FromJson(string jsonString)
 		{
-			return null;
+			return FromJson(System.Text.Encoding.UTF8.GetBytes(jsonString));
 		}
 
 		/// <summary>
@@ -46,7 +46,17 @@ namespace Caldatra.VroidSdk.Oauth.DataModel
 		/// </summary>
 		public static global::Caldatra.VroidSdk.Oauth.DataModel.DeviceAuthorization FromJson(byte[] jsonBinary)
 		{
-			return null;
+			using (var stream = new System.IO.MemoryStream(jsonBinary))
+			{
+				return (DeviceAuthorization)new DataContractJsonSerializer(typeof(DeviceAuthorization)).ReadObject(stream);
+			}
 		}
+
+		// Read by Strategy.DeviceCode.
+		public static DeviceAuthorization ofJson(string jsonString) => FromJson(jsonString);
+
+		public string DeviceCode => device_code;
+
+		public int Interval => interval;
 	}
 }

@@ -32,7 +32,7 @@ namespace Caldatra.VroidSdk.Oauth.DataModel
 		{
 			// Reads the "error" and "error_description" keys; a key missing from the reply leaves
 			// its field null.
-			return null;
+			return FromJson(System.Text.Encoding.UTF8.GetBytes(jsonString));
 		}
 
 		//
@@ -45,7 +45,10 @@ namespace Caldatra.VroidSdk.Oauth.DataModel
 		public static global::Caldatra.VroidSdk.Oauth.DataModel.OauthErrorFormat FromJson(byte[] jsonBinary)
 		{
 			// Same contract as the string overload, for a raw byte reply body.
-			return null;
+			using (var stream = new System.IO.MemoryStream(jsonBinary))
+			{
+				return (OauthErrorFormat)new DataContractJsonSerializer(typeof(OauthErrorFormat)).ReadObject(stream);
+			}
 		}
 	}
 }

@@ -8,7 +8,7 @@ using Caldatra.VroidSdk.Oauth.DataModel;
 
 namespace Caldatra.VroidSdk.Oauth.Strategy
 {
-    internal class DeviceCode : IStrategy
+    internal partial class DeviceCode : IStrategy
     {
         private Client _client;
 

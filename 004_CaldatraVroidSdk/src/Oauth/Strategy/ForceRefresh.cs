@@ -44,6 +44,7 @@ namespace Caldatra.VroidSdk.Oauth.Strategy
 		//     Invoker
 		public ForceRefresh(global::Caldatra.VroidSdk.Oauth.Client client)
 		{
+			_client = client;
 		}
 
 		//
@@ -51,6 +52,14 @@ namespace Caldatra.VroidSdk.Oauth.Strategy
 		//     Start getting access token from Vroid OAuth
 		public void GetTokenAsync()
 		{
+			try
+			{
+				_client.RefreshTokenConnection().EnqueueResponse(HandleRefreshTokenResponse, OnHttpResponseError);
+			}
+			catch (Exception error)
+			{
+				OnFailed?.Invoke(error);
+			}
 		}
 
 		/// <summary>
@@ -59,6 +68,21 @@ namespace Caldatra.VroidSdk.Oauth.Strategy
 		/// </summary>
 		private void HandleRefreshTokenResponse(global::Caldatra.VroidSdk.Networking.IHttpResponse tokenGenerateResponse)
 		{
+			try
+			{
+				if (tokenGenerateResponse.Status != HttpStatusCode.Code200)
+				{
+					throw new ApiErrorException(tokenGenerateResponse, ApiResponseError.Serialize(tokenGenerateResponse.Body));
+				}
+
+				var account = Account.ofJson(tokenGenerateResponse.Body, tokenGenerateResponse.InqueryTime);
+				_client.ApplyAccount(account);
+				OnAccountAuth?.Invoke(account);
+			}
+			catch (Exception error)
+			{
+				OnFailed?.Invoke(error);
+			}
 		}
 
 		/// <summary>
@@ -67,6 +91,7 @@ namespace Caldatra.VroidSdk.Oauth.Strategy
 		/// </summary>
 		private void OnHttpResponseError(global::Caldatra.VroidSdk.Networking.HttpRequestFailedException error)
 		{
+			OnFailed?.Invoke(error);
 		}
 	}
 }

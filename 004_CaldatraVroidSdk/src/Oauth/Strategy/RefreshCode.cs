@@ -44,6 +44,11 @@ namespace Caldatra.VroidSdk.Oauth.Strategy
 		//     The callback on failure
 		public global::System.Action<global::System.Exception> OnFailed { get; set; }
 
+		/// <summary>
+		/// Skips the introspection and refreshes at once (Client.ForceRefreshCode).
+		/// </summary>
+		public bool ForceRefresh { get; set; }
+
 		//
 		// Summary:
 		//     Initializes a new instance of the Caldatra.VroidSdk.Oauth.Strategy.RefreshCode class.
@@ -53,6 +58,7 @@ namespace Caldatra.VroidSdk.Oauth.Strategy
 		//     Instance of <see cref="T:Caldatra.VroidSdk.Oauth.Client" />
 		public RefreshCode(global::Caldatra.VroidSdk.Oauth.Client client)
 		{
+			_client = client;
 		}
 		/// <summary>
 		/// This strategy has an introspection step before any refresh, so a token that is still
@@ -60,6 +66,24 @@ namespace Caldatra.VroidSdk.Oauth.Strategy
 		/// </summary>
 		public void GetTokenAsync()
 		{
+			if (ForceRefresh)
+			{
+				new global::Caldatra.VroidSdk.Oauth.Strategy.ForceRefresh(_client)
+				{
+					OnAccountAuth = OnAccountAuth,
+					OnFailed = OnFailed,
+				}.GetTokenAsync();
+				return;
+			}
+
+			try
+			{
+				_client.IntrospectConnection().EnqueueResponse(OnIntrospect, OnIntrospectRequestError);
+			}
+			catch (Exception error)
+			{
+				OnFailed?.Invoke(error);
+			}
 		}
 
 		/// <summary>
@@ -67,6 +91,40 @@ namespace Caldatra.VroidSdk.Oauth.Strategy
 		/// </summary>
 		private void OnIntrospect(global::Caldatra.VroidSdk.Networking.IHttpResponse response)
 		{
+			try
+			{
+				if (response.Status != HttpStatusCode.Code200)
+				{
+					throw new ApiErrorException(response, ApiResponseError.Serialize(response.Body));
+				}
+
+				IntrospectResult result;
+				using (var stream = response.GetReadableStream())
+				{
+					result = (IntrospectResult)new DataContractJsonSerializer(typeof(IntrospectResult)).ReadObject(stream);
+				}
+
+				if (result.active)
+				{
+					// The stored account stays; a caller that set no OnIntrospectActive is told so
+					// with a null account, as AuthCode does for an account still valid.
+					if (OnIntrospectActive != null)
+					{
+						OnIntrospectActive();
+					}
+					else
+					{
+						OnAccountAuth?.Invoke(null);
+					}
+					return;
+				}
+
+				_client.RefreshTokenConnection().EnqueueResponse(OnHttpResponse, OnHttpResponseError);
+			}
+			catch (Exception error)
+			{
+				OnFailed?.Invoke(error);
+			}
 		}
 
 		/// <summary>
@@ -74,6 +132,21 @@ namespace Caldatra.VroidSdk.Oauth.Strategy
 		/// </summary>
 		private void OnHttpResponse(global::Caldatra.VroidSdk.Networking.IHttpResponse tokenGenerateResponse)
 		{
+			try
+			{
+				if (tokenGenerateResponse.Status != HttpStatusCode.Code200)
+				{
+					throw new ApiErrorException(tokenGenerateResponse, ApiResponseError.Serialize(tokenGenerateResponse.Body));
+				}
+
+				var account = Account.ofJson(tokenGenerateResponse.Body, tokenGenerateResponse.InqueryTime);
+				_client.ApplyAccount(account);
+				OnAccountAuth?.Invoke(account);
+			}
+			catch (Exception error)
+			{
+				OnFailed?.Invoke(error);
+			}
 		}
 
 		/// <summary>
@@ -81,6 +154,7 @@ namespace Caldatra.VroidSdk.Oauth.Strategy
 		/// </summary>
 		private void OnHttpResponseError(global::Caldatra.VroidSdk.Networking.HttpRequestFailedException error)
 		{
+			OnFailed?.Invoke(error);
 		}
 
 		/// <summary>
@@ -88,6 +162,7 @@ namespace Caldatra.VroidSdk.Oauth.Strategy
 		/// </summary>
 		private void OnIntrospectRequestError(global::Caldatra.VroidSdk.Networking.HttpRequestFailedException error)
 		{
+			OnFailed?.Invoke(error);
 		}
 	}
 }

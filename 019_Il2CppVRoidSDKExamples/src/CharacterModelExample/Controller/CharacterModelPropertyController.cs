@@ -35,10 +35,10 @@ namespace Il2CppVRoidSDK.Examples.CharacterModelExample.Controller
         public void GetCharacterModelProperty(CharacterModel characterModel, Il2CppSystem.Action<IRenderer> onResponse)
         {
             // アカウント情報の取得
-            _api.GetCurrentAccount((Il2CppSystem.Action<Account>)((account) =>
+            _api.GetCurrentAccount((Il2CppSystem.Action<Account>)((Account account) =>
             {
                 // キャラクター詳細情報取得
-                _api.getCharacterModelProperty(characterModel.pid, (Il2CppSystem.Action<CharacterModelProperty>)((property) =>
+                _api.getCharacterModelProperty(characterModel.pid, (Il2CppSystem.Action<CharacterModelProperty>)((CharacterModelProperty property) =>
                 {
                     // キャラクター詳細情報取得成功
                     _model = new CharacterModelPropertyModel(characterModel, property);
@@ -46,12 +46,12 @@ namespace Il2CppVRoidSDK.Examples.CharacterModelExample.Controller
                     // either request failure a dialog opens instead and onResponse is never
                     // invoked.
                     onResponse.Invoke(_model.Convert2Renderer());
-                }), (Il2CppSystem.Action<ApiErrorFormat>)((error) =>
+                }), (Il2CppSystem.Action<ApiErrorFormat>)((ApiErrorFormat error) =>
                 {
                     // キャラクター詳細情報取得失敗
                     SystemProvider.OpenDialog(error);
                 }));
-            }), (Il2CppSystem.Action<ApiErrorFormat>)((error) =>
+            }), (Il2CppSystem.Action<ApiErrorFormat>)((ApiErrorFormat error) =>
             {
                 // アカウント取得失敗
                 SystemProvider.OpenDialog(error);

@@ -21,7 +21,7 @@ namespace Il2CppVRoidSDK.Examples.CharacterModelExample.View
             base.Init(baseData);
 
             this.CharacterModel = baseData;
-            this._image.LoadUrl(this.CharacterModel.thumbImage);
+            this._image.Load(this.CharacterModel.thumbImage);
         }
     }
 }

@@ -24,7 +24,7 @@ namespace Il2CppVRoidSDK.Examples.CharacterModelExample.View
                 builder.AppendLine("----------");
             }
             // An empty material leaves the message text empty.
-            this._message.text.text = builder.ToString();
+            this._message.Text = builder.ToString();
         }
     }
 }

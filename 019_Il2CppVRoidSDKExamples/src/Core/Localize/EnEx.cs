@@ -4,7 +4,7 @@ namespace Il2CppVRoidSDK.Examples.Core.Localize
     /// Native subclass of the English table; lookups go through the overridden Get, which the
     /// native side resolves.
     /// </summary>
-    public class EnEx : Il2CppCaldatra.VroidSdk.Localize.En
+    public class EnEx : Il2CppCaldatra.VroidSdk.Localize.EnglishLocalizer
     {
         /// <summary>
         /// Static field: the dictionary is shared by all EnEx instances, not held per object.

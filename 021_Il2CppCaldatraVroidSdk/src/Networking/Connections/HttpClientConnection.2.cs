@@ -138,6 +138,13 @@ namespace Il2CppCaldatra.VroidSdk.Networking.Connections
         }
 
         /// <summary>
+        /// Wraps an existing native object; the constructor below chains to it.
+        /// </summary>
+        public HttpClientConnection(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        /// <summary>
         /// The base call allocates the native object before this body runs, so the native
         /// constructor below runs on an object that already exists. Arguments go into four slots in
         /// the exact order of the native signature (client, url, header, context). Reordering them

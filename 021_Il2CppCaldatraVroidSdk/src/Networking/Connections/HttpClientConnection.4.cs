@@ -139,5 +139,36 @@ public sealed partial class HttpClientConnection : Il2CppSystem.Object
 				return new ConfiguredTaskAwaitable.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable.ConfiguredTaskAwaiter>.NativeClassPtr, intPtr));
 			}
 		}
+
+		// The handles this state machine's members use, looked up by name below.
+		private static readonly nint NativeFieldInfoPtr___u__1;
+		private static readonly nint NativeFieldInfoPtr__downloadStream_5__4;
+		private static readonly nint NativeFieldInfoPtr___u__2;
+		private static readonly nint NativeFieldInfoPtr__responseData_5__5;
+		private static readonly nint NativeFieldInfoPtr__buffer_5__6;
+		private static readonly nint NativeFieldInfoPtr__responseBinary_5__7;
+		private static readonly nint NativeFieldInfoPtr__read_5__8;
+		private static readonly nint NativeFieldInfoPtr___u__3;
+		private static readonly nint NativeFieldInfoPtr___u__4;
+
+		static _SendAsync_d__31()
+		{
+			Il2CppClassPointerStore<_SendAsync_d__31>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HttpClientConnection>.NativeClassPtr, "<SendAsync>d__31");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_SendAsync_d__31>.NativeClassPtr);
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SendAsync_d__31>.NativeClassPtr, "<>u__1");
+			NativeFieldInfoPtr__downloadStream_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SendAsync_d__31>.NativeClassPtr, "<downloadStream>5__4");
+			NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SendAsync_d__31>.NativeClassPtr, "<>u__2");
+			NativeFieldInfoPtr__responseData_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SendAsync_d__31>.NativeClassPtr, "<responseData>5__5");
+			NativeFieldInfoPtr__buffer_5__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SendAsync_d__31>.NativeClassPtr, "<buffer>5__6");
+			NativeFieldInfoPtr__responseBinary_5__7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SendAsync_d__31>.NativeClassPtr, "<responseBinary>5__7");
+			NativeFieldInfoPtr__read_5__8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SendAsync_d__31>.NativeClassPtr, "<read>5__8");
+			NativeFieldInfoPtr___u__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SendAsync_d__31>.NativeClassPtr, "<>u__3");
+			NativeFieldInfoPtr___u__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SendAsync_d__31>.NativeClassPtr, "<>u__4");
+		}
+
+		public _SendAsync_d__31(nint pointer)
+			: base(pointer)
+		{
+		}
 	}
 }

@@ -33,6 +33,8 @@ public unsafe class Expression : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeFieldInfoPtr_OverrideMouth;
 
+	private static readonly IntPtr NativeFieldInfoPtr_Name;
+
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	public Il2CppSystem.Object Extensions
@@ -164,6 +166,20 @@ public unsafe class Expression : Il2CppSystem.Object
 		}
 	}
 
+	public string Name
+	{
+		get
+		{
+			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name)), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
 	/// <summary>
 	/// Resolves the native class and its field and method handles once; every accessor depends on
 	/// these, so a name that fails to resolve here breaks all later access to that member.
@@ -183,6 +199,7 @@ public unsafe class Expression : Il2CppSystem.Object
 		NativeFieldInfoPtr_OverrideBlink = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Expression>.NativeClassPtr, "OverrideBlink");
 		NativeFieldInfoPtr_OverrideLookAt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Expression>.NativeClassPtr, "OverrideLookAt");
 		NativeFieldInfoPtr_OverrideMouth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Expression>.NativeClassPtr, "OverrideMouth");
+		NativeFieldInfoPtr_Name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Expression>.NativeClassPtr, "Name");
 		// The parameterless constructor is looked up by metadata token rather than by name.
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Expression>.NativeClassPtr, 100663575u);
 	}

@@ -24,9 +24,9 @@ namespace Il2CppUniGLTF.Extensions.OBVIMEX_vrm
             // formatter's map gets out of step.
             f.BeginMap();
             f.Key("material"); f.Value(value.Material);
-            // The enum is written by its ToString name, so renaming a BindType member changes the
+            // The enum is written by its ToString name, so renaming a MaterialColorType member changes the
             // JSON text that is produced.
-            f.Key("bindType"); f.Value(value.BindType.ToString());
+            f.Key("bindType"); f.Value(value.Type.ToString());
             f.Key("targetValue"); __expressions__preset__aa__materialColorBinds_ITEM_Serialize_TargetValue(f, value.TargetValue);
             f.EndMap();
         }
@@ -163,7 +163,7 @@ namespace Il2CppUniGLTF.Extensions.OBVIMEX_vrm
         {
             f.BeginMap();
             f.Key("material"); f.Value(value.Material);
-            f.Key("bindType"); f.Value(value.BindType.ToString());
+            f.Key("bindType"); f.Value(value.Type.ToString());
             f.Key("targetValue"); __expressions__preset__ih__materialColorBinds_ITEM_Serialize_TargetValue(f, value.TargetValue);
             f.EndMap();
         }

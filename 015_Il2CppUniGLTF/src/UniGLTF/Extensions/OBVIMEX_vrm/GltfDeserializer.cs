@@ -23,7 +23,8 @@ namespace UniGLTF.Extensions.OBVIMEX_vrm
 
         public static OBVIMEX_vrm Deserialize(JsonNode parsed)
         {
-            var dst = new OBVIMEX_vrm();
+            // Every member is read from the key of its camelCase name: specVersion, meta, humanoid, ...
+            var dst = GltfJson.Deserialize<OBVIMEX_vrm>(parsed);
 
 
             return dst;

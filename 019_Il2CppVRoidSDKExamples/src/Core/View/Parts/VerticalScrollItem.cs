@@ -64,6 +64,17 @@ public class VerticalScrollItem<T> : BaseView
 	}
 
 	[CallerCount(0)]
+	public virtual unsafe void Init(T baseData)
+	{
+		global::System.IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		global::System.IntPtr nativeException;
+		global::System.IntPtr* arguments = stackalloc global::System.IntPtr[1];
+		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(baseData as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(thisPointer, NativeMethodInfoPtr_Init_Public_Abstract_Virtual_New_Void_T_0), thisPointer, (void**)arguments, out nativeException);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(nativeException);
+	}
+
+	[CallerCount(0)]
 	public unsafe void OnClickVerticalItem()
 	{
 		global::System.IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -101,8 +112,6 @@ public class VerticalScrollItem<T> : BaseView
 		NativeFieldInfoPtr__OnSelect_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<VerticalScrollItem<T>>.NativeClassPtr, "<OnSelect>k__BackingField");
 		NativeMethodInfoPtr_get_OnSelect_Public_get_Action_1_VerticalScrollItem_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<VerticalScrollItem<T>>.NativeClassPtr, 100663348);
 		NativeMethodInfoPtr_set_OnSelect_Public_set_Void_Action_1_VerticalScrollItem_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<VerticalScrollItem<T>>.NativeClassPtr, 100663349);
-		// The handle for the abstract Init(T) is resolved here but no wrapper method in this class
-		// calls it.
 		NativeMethodInfoPtr_Init_Public_Abstract_Virtual_New_Void_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<VerticalScrollItem<T>>.NativeClassPtr, 100663350);
 		NativeMethodInfoPtr_OnClickVerticalItem_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<VerticalScrollItem<T>>.NativeClassPtr, 100663351);
 		NativeMethodInfoPtr__ctor_Protected_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<VerticalScrollItem<T>>.NativeClassPtr, 100663352);

@@ -12,7 +12,7 @@ namespace Caldatra.VroidSdk.Unity.Networking.Drivers
     /// started on the SDK client singleton. Each method comes as a callback version and as a Task
     /// version.
     /// </summary>
-    public sealed class UnityWebRequestConnection
+    public sealed partial class UnityWebRequestConnection
     {
         /// <summary>
         /// Called once per frame while the request is running, with a value from 0 to 1. Upload
@@ -39,7 +39,7 @@ namespace Caldatra.VroidSdk.Unity.Networking.Drivers
 
         public string BuildUrl()
         {
-            return Url.BuildUrl();
+            return Url.Url;
         }
 
         #region Interface
@@ -313,7 +313,7 @@ namespace Caldatra.VroidSdk.Unity.Networking.Drivers
         private void SetHeaders(UnityWebRequest webRequest)
         {
             // Header is read on every send, so later changes to it affect later requests.
-            var headers = Header.How();
+            var headers = Header.ToDictionary();
             foreach (string key in headers.Keys)
             {
                 webRequest.SetRequestHeader(key, headers[key]);

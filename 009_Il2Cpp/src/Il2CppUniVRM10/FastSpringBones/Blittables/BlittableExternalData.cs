@@ -1,0 +1,18 @@
+using Il2CppInterop.Runtime;
+using System.Runtime.InteropServices;
+
+namespace Il2CppUniVRM10.FastSpringBones.Blittables;
+
+/// <summary>
+/// Blittable struct of the spring-bone system; it crosses to the native side as is. No caller
+/// here reads its fields, so none are mapped.
+/// </summary>
+[StructLayout(LayoutKind.Explicit)]
+public struct BlittableExternalData
+{
+    static BlittableExternalData()
+    {
+        Il2CppClassPointerStore<BlittableExternalData>.NativeClassPtr = IL2CPP.GetIl2CppClass("FastSpringBone10.dll", "UniVRM10.FastSpringBones.Blittables", "BlittableExternalData");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BlittableExternalData>.NativeClassPtr);
+    }
+}

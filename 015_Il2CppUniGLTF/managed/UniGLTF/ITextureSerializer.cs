@@ -1,0 +1,9 @@
+namespace UniGLTF
+{
+    /// <summary>
+    /// Turns textures into image bytes at export.
+    /// </summary>
+    public interface ITextureSerializer
+    {
+    }
+}

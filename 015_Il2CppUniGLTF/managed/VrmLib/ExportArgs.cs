@@ -1,0 +1,9 @@
+namespace VrmLib
+{
+    /// <summary>
+    /// Export options; the exporter here reads none of them.
+    /// </summary>
+    public class ExportArgs
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Il2CppUniGLTF.Extensions.OBVIMEX_vrm;
+
+/// <summary>
+/// The native enum UniGLTF.Extensions.OBVIMEX_vrm.LookAtType.
+/// </summary>
+public enum LookAtType
+{
+}

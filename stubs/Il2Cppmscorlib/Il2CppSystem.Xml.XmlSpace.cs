@@ -1,0 +1,6 @@
+// Stand-in for Il2CppSystem.Xml.XmlSpace (a proxy of the game's base library).
+namespace Il2CppSystem.Xml;
+
+public enum XmlSpace
+{
+}

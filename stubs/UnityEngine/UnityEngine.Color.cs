@@ -1,0 +1,20 @@
+// Stand-in for UnityEngine.Color.
+namespace UnityEngine;
+
+public struct Color
+{
+	public float r;
+	public float g;
+	public float b;
+	public float a;
+
+	public Color(float r, float g, float b, float a)
+	{
+		this.r = r;
+		this.g = g;
+		this.b = b;
+		this.a = a;
+	}
+
+	public override string ToString() => $"RGBA({r:F3}, {g:F3}, {b:F3}, {a:F3})";
+}
