@@ -115,10 +115,5 @@ public static partial class Program
 		}
 	}
 
-	/// <summary>The scene keeps its printer to itself: the examples' lines go to its log and the console.</summary>
-	private static void ExamplePrint(Scene scene, string line)
-	{
-		scene.Log.Add(line);
-		Console.WriteLine(line);
-	}
+	private static void ExamplePrint(Scene scene, string line) => scene.Print(line);
 }

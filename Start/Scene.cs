@@ -57,7 +57,7 @@ public sealed class Scene
 		}
 	}
 
-	private void Print(string line)
+	public void Print(string line)
 	{
 		Log.Add(line);
 		output.WriteLine(line);

@@ -1,20 +1,7 @@
 // The close code WebSocketCloseEventHandler passes (its own class of brametor.nativewebsocket.dll, missing from the tree).
+// No caller names a value; the values are the runtime's.
 namespace Il2CppNativeWebSocket;
 
 public enum WebSocketCloseCode
 {
-    NotSet = 0,
-    Normal = 1000,
-    Away = 1001,
-    ProtocolError = 1002,
-    UnsupportedData = 1003,
-    Undefined = 1004,
-    NoStatus = 1005,
-    Abnormal = 1006,
-    InvalidData = 1007,
-    PolicyViolation = 1008,
-    TooBig = 1009,
-    MandatoryExtension = 1010,
-    ServerError = 1011,
-    TlsHandshakeFailure = 1015
 }

@@ -27,26 +27,26 @@ namespace Caldatra.VroidSdk.Api.DataModel
 
 		public string commercial_ussage_name;
 
-		// The fields VRM 0.x shares with VRM 1.0 (VRMMeta fills them for both).
+		// The fields VRM 0.x shares with VRM 1.0, named as VRMMeta fills them.
 		public string[] authors;
 
-		public string copyright_information;
+		public string copyrightInformation;
 
-		public string avatar_permission;
+		public string avatarPermission;
 
-		public bool? allow_excessively_violent_usage;
+		public bool? allowExcessivelyViolentUsage;
 
-		public bool? allow_excessively_sexual_usage;
+		public bool? allowExcessivelySexualUsage;
 
-		public string commercial_usage;
+		public string commercialUsage;
 
-		public bool? allow_political_or_religious_usage;
+		public bool? allowPoliticalOrReligiousUsage;
 
-		public bool? allow_antisocial_or_hate_usage;
+		public bool? allowAntisocialOrHateUsage;
 
-		public string credit_notation;
+		public string creditNotation;
 
-		public bool? allow_redistribution;
+		public bool? allowRedistribution;
 
 		public string modification;
 	}
