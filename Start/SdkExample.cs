@@ -55,6 +55,13 @@ public static partial class Program
 		{
 			Http.Dispose();
 			Server?.Dispose();
+			try
+			{
+				Directory.Delete(WorkDirectory, true);
+			}
+			catch (IOException)
+			{
+			}
 		}
 	}
 
@@ -240,6 +247,8 @@ public static partial class Program
 
 		var license = api.PostDownloadLicensesAsync("model-encrypted").Result;
 		s.Output.WriteLine($"    download licence {license.id} for {license.characterModelId}: updated {license.characterModelUpdatedAt}, encrypted {!license.disableEncryption}, url {license.downloadUrl}");
+		var file = api.GetDownloadLicensesDownloadAsync(license.id, null).Result;
+		s.Output.WriteLine($"    download through the licence (binary deserializer): {file.Length} bytes, gzip-encoded {file.Length > 2 && file[0] == 0x1F && file[1] == 0x8B}");
 
 		var image = Encoding.ASCII.GetBytes("\u0089PNG stand-in image");
 		var upload = new PostArtworkMediaImagesParams(image) { character_model_ids = new List<string> { "model-plain", "model-third" } };

@@ -176,6 +176,7 @@ public class ClientLibraryTests
 		Assert.Equal(new[] { "recent" }, new DownloadLicenseCacheStorage(Path.Combine(directory, "index.json"), files).CachedData.Keys.ToArray());
 		Assert.False(File.Exists(old));
 		Assert.True(File.Exists(recent));
+		Directory.Delete(directory, true);
 	}
 
 	private static Client WriteAccount(SdkSession s, string json)
