@@ -119,6 +119,7 @@ public static partial class Program
 		SdkApiCalls(s);
 		SdkModelCache(s);
 		SdkLoggingAndTransport(s);
+		RunUnitySdkSteps(s.Output, s.ServerUrl);
 	}
 
 	/// <summary>Settings read from the file, pointed at the server, redirecting to 127.0.0.1 on a free port.</summary>

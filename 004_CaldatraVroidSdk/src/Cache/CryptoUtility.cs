@@ -6,7 +6,8 @@ namespace Caldatra.VroidSdk.Cache
 {
     /// <summary>
     /// AES encryption of cache data, written as base64. The AES key is the SHA-256 of the key text;
-    /// without an iv, the first 16 bytes of the key text's MD5 serve as one.
+    /// without an iv, the first 16 bytes of the key text's MD5 serve as one. The text serves as a
+    /// file name too (the legacy index), so its alphabet has '-' and '_' in place of '+' and '/'.
     /// </summary>
     public static class CryptoUtility
     {
@@ -15,7 +16,7 @@ namespace Caldatra.VroidSdk.Cache
             using (var aes = Create(key, iv))
             using (var encryptor = aes.CreateEncryptor())
             {
-                return Convert.ToBase64String(encryptor.TransformFinalBlock(data, 0, data.Length));
+                return Convert.ToBase64String(encryptor.TransformFinalBlock(data, 0, data.Length)).Replace('+', '-').Replace('/', '_');
             }
         }
 
@@ -26,7 +27,7 @@ namespace Caldatra.VroidSdk.Cache
 
         public static byte[] DecodeToBinary(string base64, string key = null, byte[] iv = null)
         {
-            var data = Convert.FromBase64String(base64);
+            var data = Convert.FromBase64String(base64.Replace('-', '+').Replace('_', '/'));
             using (var aes = Create(key, iv))
             using (var decryptor = aes.CreateDecryptor())
             {

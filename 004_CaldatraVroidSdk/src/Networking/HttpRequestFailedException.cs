@@ -39,6 +39,17 @@ namespace Caldatra.VroidSdk.Networking
             webErrorStatus = WebExceptionStatus.ProtocolError;
         }
 
+        /// <summary>A failed reply as a transport reports it: its status (0 when none arrived) and its body.</summary>
+        public HttpRequestFailedException(Caldatra.VroidSdk.Oauth.HttpStatusCode statusCode, byte[] responseBody)
+            : base(statusCode == 0 ? "No response" : "HTTP " + (int)statusCode)
+        {
+            StatusCode = (int)statusCode;
+            ResponseBody = responseBody;
+            webErrorStatus = statusCode == 0 ? WebExceptionStatus.ConnectFailure : WebExceptionStatus.ProtocolError;
+        }
+
+        public byte[] ResponseBody { get; }
+
         public HttpRequestFailedException(string code, string message, IHttpResponse response, Exception innerException)
             : base(code + ": " + message, innerException)
         {

@@ -68,6 +68,17 @@ namespace Caldatra.VroidSdk.Oauth.DataModel
 
 		//
 		// Summary:
+		//     Reads the credential JSON and takes the redirect URI of the platform's configuration
+		//     (a loopback URI on the desktop, out of band elsewhere).
+		public static global::Caldatra.VroidSdk.Oauth.DataModel.Credential Create(string jsonString, ISdkConfig config)
+		{
+			var credential = FromJson(jsonString);
+			credential.RedirectUri = config.RedirectUri;
+			return credential;
+		}
+
+		//
+		// Summary:
 		//     Returns delimited scope string
 		//
 		// Returns:

@@ -270,9 +270,9 @@ namespace Caldatra.VroidSdk.Unity.Networking.Drivers
                 // The body is null when no download handler is attached.
                 var responseBody = webRequest.downloadHandler != null ? webRequest.downloadHandler.data : null;
 
-                // Codes that do not appear in ResponseStatusCode still keep their numeric value.
+                // Codes that do not appear in HttpStatusCode still keep their numeric value.
                 // This is 0 when no response arrived.
-                var error = new HttpRequestFailedException((ResponseStatusCode)responseStatusCode, responseBody);
+                var error = new HttpRequestFailedException((Caldatra.VroidSdk.Oauth.HttpStatusCode)responseStatusCode, responseBody);
 
                 onError(error);
             }
