@@ -11,7 +11,7 @@ namespace Tests;
 public class ExampleScreenTests
 {
 	[Fact]
-	public void GetCharacterModelProperty_WaitsOnTheAccountRequest()
+	public void GetCharacterModelPropertyWaitsOnTheAccountRequest()
 	{
 		var controller = Program.RunGetCharacterModelProperty(Program.NewExampleModel(), out var responded);
 
@@ -20,7 +20,7 @@ public class ExampleScreenTests
 	}
 
 	[Fact]
-	public void CharacterModelThumbnail_Init_HoldsTheModel()
+	public void CharacterModelThumbnailInitHoldsTheModel()
 	{
 		var thumbnail = new CharacterModelThumbnail { _image = new LoadImage() };
 		var model = Program.NewExampleModel();
@@ -31,7 +31,7 @@ public class ExampleScreenTests
 	}
 
 	[Fact]
-	public void GltfMaterialItem_Init_ListsEveryEntry()
+	public void GltfMaterialItemInitListsEveryEntry()
 	{
 		var item = new GltfMaterialItem { _message = new Message() };
 
@@ -39,7 +39,7 @@ public class ExampleScreenTests
 	}
 
 	[Fact]
-	public void Scene_RunsTheExampleJobs()
+	public void SceneRunsTheExampleJobs()
 	{
 		var scene = Program.RunScene(TextWriter.Null, 1);
 

@@ -29,7 +29,7 @@ public class VrmManagedTests
 	}
 
 	[Fact]
-	public void Humanoid_migration_moves_the_thumb_one_joint_down()
+	public void HumanoidMigrationMovesTheThumbOneJointDown()
 	{
 		var bones = Run().Migrated.Humanoid.HumanBones;
 		Assert.Equal(0, bones.Hips.Node);
@@ -39,7 +39,7 @@ public class VrmManagedTests
 	}
 
 	[Fact]
-	public void Humanoid_check_throws_on_the_first_bone_that_differs()
+	public void HumanoidCheckThrowsOnTheFirstBoneThatDiffers()
 	{
 		var vrm0 = Run().Gltf.extensions[MigrationVrm.VRM0_EXTENSION_NAME];
 		var wrong = new Humanoid { HumanBones = new HumanBones { Hips = new HumanBone { Node = 5 } } };
@@ -47,7 +47,7 @@ public class VrmManagedTests
 	}
 
 	[Fact]
-	public void Expression_migration_maps_presets_scales_weights_and_flips_texture_offsets()
+	public void ExpressionMigrationMapsPresetsScalesWeightsAndFlipsTextureOffsets()
 	{
 		var expressions = Run().Migrated.Expressions;
 		Assert.Equal(0.5f, expressions.Preset.Happy.MorphTargetBinds.Single().Weight); // "joy", weight 50
@@ -58,7 +58,7 @@ public class VrmManagedTests
 	}
 
 	[Fact]
-	public void MToon_migration_fills_the_extension_and_the_vrm_extension_reads_back()
+	public void MToonMigrationFillsTheExtensionAndTheVrmExtensionReadsBack()
 	{
 		var result = Run();
 		Assert.Equal("[0.9,0.7,0.7]", result.Gltf.materials[0].extensions[VRM10ObjectMToon.ExtensionName]["shadeColorFactor"].ToString());
@@ -70,7 +70,7 @@ public class VrmManagedTests
 	}
 
 	[Fact]
-	public void Expression_set_meta_version_and_bone_pairs_rest_on_their_rules()
+	public void ExpressionSetMetaVersionAndBonePairsRestOnTheirRules()
 	{
 		var expression = Run().Avatar.GetComponent<Vrm10Instance>().Vrm.Expression;
 		Assert.Equal(new ExpressionKey(ExpressionPreset.custom, "Tears"), expression.CreateKey(expression.CustomClips[1]));
@@ -82,7 +82,7 @@ public class VrmManagedTests
 	}
 
 	[Fact]
-	public void Export_writes_a_glb_with_meta_humanoid_and_expressions()
+	public void ExportWritesAGlbWithMetaHumanoidAndExpressions()
 	{
 		var result = Run();
 		Assert.Equal("glTF", System.Text.Encoding.ASCII.GetString(result.Glb, 0, 4));
@@ -92,7 +92,7 @@ public class VrmManagedTests
 	}
 
 	[Fact]
-	public void Viewer_scripts_set_weights_and_move_the_target_in_the_scene()
+	public void ViewerScriptsSetWeightsAndMoveTheTargetInTheScene()
 	{
 		Program.RunScene(TextWriter.Null, 3);
 		Assert.Equal(0.15f, Program.VrmViewerAvatar.Runtime.Expression.GetWeight(ExpressionKey.Create(ExpressionPreset.aa)), 3);
@@ -100,6 +100,6 @@ public class VrmManagedTests
 	}
 
 	[Fact]
-	public void Vrm_word_fails_with_exit_code_1_on_a_missing_file()
+	public void VrmWordFailsWithExitCode1OnAMissingFile()
 		=> Assert.Equal(1, Program.Main(new[] { "vrm", Path.Combine(Path.GetTempPath(), "no-such-vrm0.gltf") }));
 }
