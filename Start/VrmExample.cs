@@ -62,12 +62,15 @@ public static partial class Program
 			output.WriteLine($"3. MToon material '{material.name}': {material.extensions[VRM10ObjectMToon.ExtensionName]}");
 
 		// 4. Meta, version, the avatar's expression set and its bone pairs.
+		// Every VRM 0.x meta key is optional: the meta takes only the keys the file has.
+		var vrm0Meta = vrm0["meta"];
+		string MetaKey(string key) => vrm0Meta.ContainsKey(key) ? vrm0Meta[key].GetString() : null;
 		var meta = new VRM10ObjectMeta
 		{
-			Name = vrm0["meta"]["title"].GetString(),
-			Version = vrm0["meta"]["version"].GetString(),
-			Authors = new List<string> { vrm0["meta"]["author"].GetString() },
-			ContactInformation = vrm0["meta"]["contactInformation"].GetString(),
+			Name = MetaKey("title"),
+			Version = MetaKey("version"),
+			Authors = vrm0Meta.ContainsKey("author") ? new List<string> { MetaKey("author") } : new List<string>(),
+			ContactInformation = MetaKey("contactInformation"),
 		};
 		var copy = new VRM10ObjectMeta();
 		meta.CopyTo(copy);
@@ -77,13 +80,14 @@ public static partial class Program
 		var avatar = result.Avatar = BuildAvatar(gltf, vrm1, meta);
 		var expression = avatar.GetComponent<Vrm10Instance>().Vrm.Expression;
 		output.WriteLine($"   expression keys: {string.Join(", ", expression.Clips.Where(c => c.Item2 != null).Select(c => expression.CreateKey(c.Item2)))}");
+		// Blink is optional in VRM 0.x: it is replaced only where there is one.
 		var blink = expression.Blink;
-		var binaryBlink = new VRM10Expression { name = blink.name, Preset = blink.Preset, MorphTargetBindings = blink.MorphTargetBindings, IsBinary = true };
-		expression.Replace(new Dictionary<VRM10Expression, VRM10Expression> { [blink] = binaryBlink });
+		if (blink != null)
+			expression.Replace(new Dictionary<VRM10Expression, VRM10Expression> { [blink] = new VRM10Expression { name = blink.name, Preset = blink.Preset, MorphTargetBindings = blink.MorphTargetBindings, IsBinary = true } });
 		expression.AddClip(ExpressionPreset.custom, null);
 		var withEmpty = expression.CustomClips.Count;
 		expression.RemoveNullClip();
-		output.WriteLine($"   replaced blink (binary: {expression.Blink.IsBinary}); custom clips {withEmpty} -> {expression.CustomClips.Count} after removing empty ones");
+		output.WriteLine($"   {(blink != null ? $"replaced blink (binary: {expression.Blink.IsBinary})" : "no blink to replace")}; custom clips {withEmpty} -> {expression.CustomClips.Count} after removing empty ones");
 		output.WriteLine($"   bone pairs: {string.Join(", ", new TransformTPose(vrm0, gltf, avatar).EnumerateBoneParentPairs().Select(p => $"{p.Item1}>{p.Item2}"))}");
 
 		// 5. Export as GLB, then read the VRM extension back from it.

@@ -100,6 +100,29 @@ public class VrmManagedTests
 	}
 
 	[Fact]
+	public void VrmWordRunsToTheReadBackOnAFileWithNoBlinkAndNoMetaKeys()
+	{
+		var json = System.Text.Json.Nodes.JsonNode.Parse(File.ReadAllText(Sample));
+		var vrm0 = json["extensions"]["VRM"];
+		vrm0["meta"] = new System.Text.Json.Nodes.JsonObject();
+		var groups = vrm0["blendShapeMaster"]["blendShapeGroups"].AsArray();
+		groups.Remove(groups.Single(g => (string)g["presetName"] == "blink"));
+		var path = Path.Combine(Path.GetTempPath(), $"vrm-{Guid.NewGuid():N}.gltf");
+		File.WriteAllText(path, json.ToJsonString());
+		try
+		{
+			var result = Program.RunVrm(path, path + ".glb", TextWriter.Null);
+			Assert.Null(result.ReadBack.Expressions.Preset.Blink);
+			Assert.Contains("[VRM10ObjectMeta] Name is empty", result.Avatar.GetComponent<Vrm10Instance>().Vrm.Meta.Validate().Select(v => v.Message));
+		}
+		finally
+		{
+			File.Delete(path);
+			File.Delete(path + ".glb");
+		}
+	}
+
+	[Fact]
 	public void VrmWordFailsWithExitCode1OnAMissingFile()
 		=> Assert.Equal(1, Program.Main(new[] { "vrm", Path.Combine(Path.GetTempPath(), "no-such-vrm0.gltf") }));
 }
