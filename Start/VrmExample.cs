@@ -83,7 +83,10 @@ public static partial class Program
 		// Blink is optional in VRM 0.x: it is replaced only where there is one.
 		var blink = expression.Blink;
 		if (blink != null)
-			expression.Replace(new Dictionary<VRM10Expression, VRM10Expression> { [blink] = new VRM10Expression { name = blink.name, Preset = blink.Preset, MorphTargetBindings = blink.MorphTargetBindings, IsBinary = true } });
+		{
+			var binaryBlink = new VRM10Expression { name = blink.name, Preset = blink.Preset, MorphTargetBindings = blink.MorphTargetBindings, IsBinary = true };
+			expression.Replace(new Dictionary<VRM10Expression, VRM10Expression> { [blink] = binaryBlink });
+		}
 		expression.AddClip(ExpressionPreset.custom, null);
 		var withEmpty = expression.CustomClips.Count;
 		expression.RemoveNullClip();
