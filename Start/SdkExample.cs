@@ -255,7 +255,7 @@ public static partial class Program
 		var upload = new PostArtworkMediaImagesParams(image) { character_model_ids = new List<string> { "model-plain", "model-third" } };
 		var medium = new GenericResponseDeserializer<ApiResponseTemplate<ArtworkMedium>>()
 			.Deserialize(client.ApiConnection("/api/artwork/media/images", upload).PostAsync().Result).data;
-		s.Output.WriteLine($"    artwork upload: {medium.id} with {string.Join(", ", medium.character_models.Select(m => m.character_name))}, image at {medium.image.original.url}");
+		s.Output.WriteLine($"    artwork upload: {medium.id} ({medium.type}) with {string.Join(", ", medium.character_models.Select(m => m.character_name))}, image at {medium.image.original.url}");
 
 		var vrm0 = ReadModel(s, "model-plain").vrm_meta;
 		var vrm1 = ReadModel(s, "model-encrypted").vrm_meta;

@@ -510,6 +510,7 @@ public sealed class StubServer : IDisposable
 			return Data(new Dictionary<string, object>
 			{
 				{ "id", artwork.Id },
+				{ "type", "image" },
 				{ "image", new Dictionary<string, object> { { "original", new Dictionary<string, object>
 					{ { "url", $"{BaseUrl}/api/artwork/media/{artwork.Id}/image" }, { "width", 0 }, { "height", 0 } } } } },
 				{ "character_models", artwork.ModelIds.Where(_models.ContainsKey).Select(m => new Dictionary<string, object>

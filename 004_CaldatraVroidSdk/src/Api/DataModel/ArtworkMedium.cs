@@ -15,10 +15,17 @@ namespace Caldatra.VroidSdk.Api.DataModel
         public String id;
 
         /// <summary>
-        /// Not a DataMember, so the contract serializer skips it; after reading it keeps the enum's
-        /// default value.
+        /// Not a DataMember itself, as the contract serializer reads enums as numbers; the "type"
+        /// string of the response reaches it through TypeString.
         /// </summary>
         public EnumArtworkMediumType type;
+
+        [DataMember(Name = "type")]
+        private string TypeString
+        {
+            get { return type.ToString(); }
+            set { Enum.TryParse(value, out type); }
+        }
 
         [DataMember(Name = "character_models")]
         public List<ArtworkMediumCharacterModel> character_models;
