@@ -10,9 +10,17 @@ namespace Caldatra.VroidSdk.Api.DataModel
     public sealed class ArtworkMediumSimple
     {
         /// <summary>
-        /// Not a DataMember, so serialization skips it and it keeps the enum's default.
+        /// Not a DataMember itself, as the contract serializer reads enums as numbers; the "type"
+        /// string of the response reaches it through TypeString.
         /// </summary>
         public EnumArtworkMediumType type;
+
+        [DataMember(Name = "type")]
+        private string TypeString
+        {
+            get { return type.ToString(); }
+            set { System.Enum.TryParse(value, out type); }
+        }
 
         [DataMember(Name = "image")]
         public ArtworkImage image;
