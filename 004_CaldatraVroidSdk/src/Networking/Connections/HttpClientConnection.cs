@@ -118,10 +118,8 @@ namespace Caldatra.VroidSdk.Networking.Connections
                 {
                     Content = content,
                 };
-                // The timeout is read from the URL object in seconds, so a Timeout of 30 becomes a
-                // 30-second TimeSpan.
-                _client.Timeout = TimeSpan.FromSeconds(_url.Timeout);
-
+                // The timeout is read from the URL object in seconds in SendAsync, so a Timeout of
+                // 30 becomes a 30-second per-request limit.
                 task = SendAsync(HttpMethod.Post);
             }
             catch (Exception e)
@@ -164,8 +162,6 @@ namespace Caldatra.VroidSdk.Networking.Connections
                 message = new HttpRequestMessage(HttpMethod.Get, escapedUrl)
                 {
                 };
-                _client.Timeout = TimeSpan.FromSeconds(_url.Timeout);
-
                 task = SendAsync(HttpMethod.Get);
             }
             catch (Exception e)
@@ -209,8 +205,6 @@ namespace Caldatra.VroidSdk.Networking.Connections
                 {
                     Content = content,
                 };
-                _client.Timeout = TimeSpan.FromSeconds(_url.Timeout);
-
                 task = SendAsync(HttpMethod.Put);
             }
             catch (Exception e)
@@ -253,8 +247,6 @@ namespace Caldatra.VroidSdk.Networking.Connections
                 message = new HttpRequestMessage(HttpMethod.Delete, escapedUrl)
                 {
                 };
-                _client.Timeout = TimeSpan.FromSeconds(_url.Timeout);
-
                 task = SendAsync(HttpMethod.Delete);
             }
             catch (Exception e)
@@ -295,8 +287,11 @@ namespace Caldatra.VroidSdk.Networking.Connections
                     {
                         message.Content = GetContent();
                     }
-                    _client.Timeout = TimeSpan.FromSeconds(_url.Timeout);
-                    var res = await _client.SendAsync(message);
+                    HttpResponseMessage res;
+                    using (var cts = new CancellationTokenSource(TimeSpan.FromSeconds(_url.Timeout)))
+                    {
+                        res = await _client.SendAsync(message, cts.Token);
+                    }
                     using (res)
                     {
                         // Any status other than 200, including other 2xx codes, is returned as a
