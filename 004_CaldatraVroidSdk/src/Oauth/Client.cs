@@ -400,7 +400,7 @@ namespace Caldatra.VroidSdk.Oauth
             System.Collections.Generic.IDictionary<string, string> header = null, int? timeout = null)
         {
             var allowLength = _config.CertificateRefreshExpiresIn * 60; // 分を秒に変換
-            if (this._account.AccountCreatedAtUnixSec < 0
+            if (this._account == null || this._account.AccountCreatedAtUnixSec < 0
                 || DateTime.Now.ToEpocUnixSec() - this._account.AccountCreatedAtUnixSec > allowLength)
             {
                 throw new AuthorizeRequestException("Account information is lacking or has expired.",
