@@ -28,6 +28,7 @@ namespace Caldatra.VroidSdk.Oauth.Strategy
                         {
                             { "grant_type", SdkConfig.DeviceCodeGrantType },
                             { "client_id", SdkConfig.ClientId },
+                            { "device_code", Context.RegisterCode.DeviceCode },
                         }),
                         header: null,
                         SdkConfig.Timeout * 1000
@@ -53,6 +54,10 @@ namespace Caldatra.VroidSdk.Oauth.Strategy
                     }
 
                     // ポーリング停止処理
+                    if (tokenResult.Error == "authorization_pending")
+                    {
+                        continue;
+                    }
                     if (!string.IsNullOrEmpty(tokenResult.Error))
                     {
                         throw new HttpRequestFailedException($"{tokenResult.Error}: {tokenResult.ErrorDescription}",
