@@ -50,10 +50,10 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
 
     /// <summary>
-    /// Opaque block of 1223 bytes as named natively; the struct declares no fields, so its managed
-    /// size does not follow that number.
+    /// Opaque block of 1223 bytes as named natively; the struct declares no fields, but its size
+    /// follows that number.
     /// </summary>
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 1223)]
     [Il2CppInterop.Common.Attributes.ObfuscatedName(
         "<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1223"
     )]
@@ -72,7 +72,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 3048)]
     [Il2CppInterop.Common.Attributes.ObfuscatedName(
         "<PrivateImplementationDetails>+__StaticArrayInitTypeSize=3048"
     )]
@@ -95,8 +95,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
         : base(pointer) { }
 
     /// <summary>
-    /// Copies the static value into a stack struct; since the managed struct declares no fields,
-    /// the native copy may write past it.
+    /// Copies the static value into a stack struct sized to the native block.
     /// </summary>
     public static ValueTypeNPrivateSealed0 _16DD389AA437CC5F5A83BD78F372BBC488BF487B53AB38A1A70CDEAD33C58600
     {
