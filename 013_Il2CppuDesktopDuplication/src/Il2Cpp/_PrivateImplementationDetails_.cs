@@ -57,11 +57,11 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
 
     /// <summary>
-    /// The managed struct declares no fields, so its managed size does not match the 306-byte
+    /// The managed struct declares no fields, but its size is set to match the 306-byte
     /// native type; only native code should read these bytes.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=306")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 306)]
     public struct ValueTypeNPrivateSealed0
     {
         static ValueTypeNPrivateSealed0()
@@ -74,7 +74,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// Same as above, but with a 313-byte native blob.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=313")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 313)]
     public struct ValueTypeNPrivateSealed1
     {
         static ValueTypeNPrivateSealed1()
