@@ -224,8 +224,8 @@ namespace Il2CppUniGLTF.Extensions.OBVIMEX_vrm
         }
 
         /// <summary>
-        /// Unlike the Ih variant, this one writes only morph target binds. Any material colour or
-        /// texture transform binds on the expression are never written by this method.
+        /// Same shape as the Ih variant: each bind list is written only when it is non-null, and a
+        /// null list leaves out its key entirely.
         /// </summary>
         public static void __expressions__preset_Serialize_Ou(Il2CppUniJSON.JsonFormatter f, Expression value)
         {
@@ -235,6 +235,14 @@ namespace Il2CppUniGLTF.Extensions.OBVIMEX_vrm
             if (value.MorphTargetBinds != null)
             {
                 f.Key("morphTargetBinds"); __expressions__preset__ou_Serialize_MorphTargetBinds(f, value.MorphTargetBinds);
+            }
+            if (value.MaterialColorBinds != null)
+            {
+                f.Key("materialColorBinds"); __expressions__preset__ih_Serialize_MaterialColorBinds(f, value.MaterialColorBinds);
+            }
+            if (value.TextureTransformBinds != null)
+            {
+                f.Key("textureTransformBinds"); __expressions__preset__ih_Serialize_TextureTransformBinds(f, value.TextureTransformBinds);
             }
             f.EndMap();
         }
