@@ -25,6 +25,7 @@ public class Translator : Il2CppSystem.Object
         // The class pointer has to be resolved first, because every field and method lookup below
         // passes it as the owning class.
         Il2CppClassPointerStore<Translator>.NativeClassPtr = IL2CPP.GetIl2CppClass("VRoidSDK.Examples.dll", "VRoidSDK.Examples.Core.Localize", "Translator");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Translator>.NativeClassPtr);
         NativeFieldInfoPtr__Lang_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Translator>.NativeClassPtr, "<Lang>k__BackingField");
         NativeMethodInfoPtr_get_Lang_Public_Static_get_ILocalize_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Translator>.NativeClassPtr, 100663397);
         NativeMethodInfoPtr_set_Lang_Public_Static_set_Void_ILocalize_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Translator>.NativeClassPtr, 100663398);
