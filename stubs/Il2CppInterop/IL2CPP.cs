@@ -108,6 +108,9 @@ public static unsafe class IL2CPP
 		return obj;
 	}
 
+	/// <summary>A value type's size is not known here; each takes one field slot.</summary>
+	public static int il2cpp_class_value_size(IntPtr klass, ref uint align) => FieldSlotSize;
+
 	public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
 	{
 		exc = IntPtr.Zero;

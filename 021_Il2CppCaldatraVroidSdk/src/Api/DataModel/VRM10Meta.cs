@@ -180,10 +180,17 @@ namespace Il2CppCaldatra.VroidSdk.Api.DataModel
 
         private Il2CppSystem.Nullable<bool> ReadNullableBool(nint fieldInfo)
         {
-            // Boxing through the Nullable<bool> class pointer makes a native copy of the struct as
-            // it sits in the field, so the wrapper returned here is a snapshot. Later changes to
-            // the field do not show through it.
-            nint boxed = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr, FieldAddress(fieldInfo));
+            // Copying the struct into a new object of the Nullable<bool> class makes a native copy
+            // of it as it sits in the field, so the wrapper returned here is a snapshot. Later
+            // changes to the field do not show through it.
+            nint nullableClass = Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr;
+            nint boxed = IL2CPP.il2cpp_object_new(nullableClass);
+            uint align = 0;
+            int size = IL2CPP.il2cpp_class_value_size(nullableClass, ref align);
+            unsafe
+            {
+                System.Buffer.MemoryCopy((void*)FieldAddress(fieldInfo), (void*)IL2CPP.il2cpp_object_unbox(boxed), size, size);
+            }
             return new Il2CppSystem.Nullable<bool>(boxed);
         }
     }
