@@ -173,7 +173,7 @@ public static partial class Program
 		output.WriteLine($"[U4] UnityWebRequest transport: coroutines run on '{VRMVroidSdkClient.Instance.gameObject.name}'");
 
 		var typed = new UnityWebRequestConnection(new UnityExampleUrl(serverUrl, "/"), null, 10, context);
-		var config = new ConnectionConfig { UseHttps = false, ConnectionTimeout = 10000, ApiVersion = "1", UserAgent = "VroidSdk-Unity-Example" };
+		var config = new ConnectionConfig { UseHttps = false, ConnectionTimeout = 10, ApiVersion = "1", UserAgent = "VroidSdk-Unity-Example" };
 		var host = new Uri(serverUrl).Authority;
 		var authorization = UnityTyped(typed, new HttpRequest<HttpConnectionResponse<DeviceAuthorization>>
 		{

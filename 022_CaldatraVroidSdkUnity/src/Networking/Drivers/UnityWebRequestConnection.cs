@@ -119,7 +119,7 @@ namespace Caldatra.VroidSdk.Unity.Networking.Drivers
 				// Fires only when the timeout value was not changed during the request. It can
 				// report a timeout after a response was already created, so the request receives
 				// two results.
-				if (stopwatch.ElapsedMilliseconds > config.ConnectionTimeout && preventToDispose) 
+				if (stopwatch.ElapsedMilliseconds > config.ConnectionTimeout * 1000L && preventToDispose) 
 				{
 					CreateErrorResponse(request, HttpControl.StatusCodeTimeout, "Request Timeout");
 				}

@@ -7,8 +7,8 @@ namespace Caldatra.VroidSdk.Networking.Requests
 	{
 		public bool UseHttps { get; set; } = true;
 
-		/// <summary>Milliseconds a request may take before it is reported as timed out.</summary>
-		public int ConnectionTimeout { get; set; } = 30000;
+		/// <summary>Seconds a request may take before it is reported as timed out.</summary>
+		public int ConnectionTimeout { get; set; } = 30;
 
 		/// <summary>Sent as the x-api-version header.</summary>
 		public string ApiVersion { get; set; }
