@@ -221,6 +221,7 @@ public unsafe partial class ExtensionDataReader : Il2CppSystem.Xml.XmlReader
         // The class pointer must be stored before anything else in this constructor, because every
         // field and method lookup below takes it as input.
         Il2CppClassPointerStore<ExtensionDataReader>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.Runtime.Serialization.dll", "System.Runtime.Serialization", "ExtensionDataReader");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ExtensionDataReader>.NativeClassPtr);
 
         // Field handles are looked up once by name, and the properties use them to find each
         // field's offset at run time.
