@@ -2,13 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using Caldatra.VroidSdk.Api;
 using Caldatra.VroidSdk.Api.DataModel;
+using Caldatra.VroidSdk.Api.Deserializer;
 using Caldatra.VroidSdk.Cache;
 using Caldatra.VroidSdk.Cache.DataModel;
 using Caldatra.VroidSdk.IO;
+using Caldatra.VroidSdk.Networking;
+using Caldatra.VroidSdk.Networking.Connections;
+using Caldatra.VroidSdk.Networking.Drivers;
 using Caldatra.VroidSdk.Oauth;
 using Caldatra.VroidSdk.Oauth.DataModel;
 using Xunit;
@@ -106,6 +111,25 @@ public class ClientLibraryTests
 	}
 
 	[Fact]
+	public void AConnectionOfTheSharedClientSendsASecondRequest()
+	{
+		using var s = Session(false);
+		var connection = (HttpClientConnection)new HttpClientDriver(s.Context).Create(new UnityExampleUrl(s.ServerUrl, "/stub/downloads"));
+
+		Assert.Equal(200, connection.GetAsync().Result.StatusCode);
+		Assert.Equal(200, connection.GetAsync().Result.StatusCode);
+	}
+
+	[Fact]
+	public void AnArtworkMediumReadsItsTypeFromTheReply()
+	{
+		var reply = new HttpResponse(Encoding.UTF8.GetBytes("{\"data\":{\"id\":\"a\",\"type\":\"youtube\"}}"), System.Net.HttpStatusCode.OK, 0);
+
+		Assert.Equal(EnumArtworkMediumType.youtube, new GenericResponseDeserializer<ApiResponseTemplate<ArtworkMedium>>().Deserialize(reply).data.type);
+		Assert.Equal(EnumArtworkMediumType.youtube, new GenericResponseDeserializer<ApiResponseTemplate<ArtworkMediumSimple>>().Deserialize(reply).data.type);
+	}
+
+	[Fact]
 	public void AnAccessTokenExpiresThirtySecondsBeforeCreatedAtPlusExpiresIn()
 	{
 		using var s = Session(false);
@@ -124,6 +148,7 @@ public class ClientLibraryTests
 	{
 		using var s = Session(false);
 		s.Config.CertificateRefreshExpiresIn = 1;
+		Assert.Throws<AuthorizeRequestException>(() => s.Client.ApiConnection("/api/account"));
 		var client = WriteAccount(s, $"{{\"access_token\":\"t\",\"expires_in\":3600,\"created_at\":{DateTimeOffset.UtcNow.ToUnixTimeSeconds() - 120}}}");
 
 		Assert.Throws<AuthorizeRequestException>(() => client.ApiConnection("/api/account"));

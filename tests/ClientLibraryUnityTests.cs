@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading;
+using Caldatra.VroidSdk.Networking.Requests;
 using Caldatra.VroidSdk.Unity.Networking.Drivers;
 using VroidServer;
 using Xunit;
@@ -53,6 +55,23 @@ public sealed class ClientLibraryUnityTests : IDisposable
 		Assert.Equal((200, 200, 200), (report.Account.StatusCode, report.Heart.StatusCode, report.Unheart.StatusCode));
 		Assert.False(_server.IsHearted("model-plain"));
 		Assert.Equal((405, 401), (report.PutError.StatusCode, report.NoTokenError.StatusCode));
+	}
+
+	[Fact]
+	public void ATypedRequestWithinItsTimeoutInSecondsGetsOneReply()
+	{
+		var statuses = new List<long>();
+		var request = new HttpRequest<HttpConnectionResponse<string>>
+		{
+			UrlInfo = new Uri(_server.BaseUrl).Authority + "/stub/downloads",
+			OnResponse = response => statuses.Add(response.StatusCode),
+		};
+		var coroutine = new UnityWebRequestConnection(new UnityExampleUrl(_server.BaseUrl, "/"), null, 10, new SynchronizationContext())
+			.Send(request, new ConnectionConfig { UseHttps = false, ConnectionTimeout = 10 });
+
+		RunUnityFrames(() => coroutine.IsDone);
+
+		Assert.Equal(new long[] { 200 }, statuses);
 	}
 
 	[Fact]

@@ -55,6 +55,22 @@ public class VrmProxyTests
 	}
 
 	[Fact]
+	public void TheOuPresetWritesItsColorAndTextureBinds()
+	{
+		var ou = new Expression
+		{
+			Name = "ou",
+			MaterialColorBinds = new Il2CppSystem.Collections.Generic.List<MaterialColorBind>(),
+			TextureTransformBinds = new Il2CppSystem.Collections.Generic.List<TextureTransformBind>(),
+		};
+
+		var f = new JsonFormatter();
+		GltfSerializer.__expressions__preset_Serialize_Ou(f, ou);
+
+		Assert.Equal("{\"name\":\"ou\",\"isBinary\":null,\"materialColorBinds\":[],\"textureTransformBinds\":[]}", f.ToString());
+	}
+
+	[Fact]
 	public void TheVrmProxyComponentsRunInTheScene()
 	{
 		var scene = Start.Program.RunScene(TextWriter.Null, 2);
