@@ -281,9 +281,9 @@ public class Meta : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowExcessivelyViolentUsage);
-			// As with the thumbnail, this is a boxed copy of the nullable flag with no setter; a
-			// missing value shows as an empty Nullable, not false.
-			return new Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr, intPtr));
+			// A copy of the nullable flag with no setter; a missing value shows as an empty
+			// Nullable, not false.
+			return ReadNullableBool(intPtr);
 		}
 	}
 
@@ -292,7 +292,7 @@ public class Meta : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowExcessivelySexualUsage);
-			return new Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr, intPtr));
+			return ReadNullableBool(intPtr);
 		}
 	}
 
@@ -314,7 +314,7 @@ public class Meta : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowPoliticalOrReligiousUsage);
-			return new Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr, intPtr));
+			return ReadNullableBool(intPtr);
 		}
 	}
 
@@ -323,7 +323,7 @@ public class Meta : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowAntisocialOrHateUsage);
-			return new Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr, intPtr));
+			return ReadNullableBool(intPtr);
 		}
 	}
 
@@ -345,7 +345,7 @@ public class Meta : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowRedistribution);
-			return new Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr, intPtr));
+			return ReadNullableBool(intPtr);
 		}
 	}
 
@@ -437,5 +437,19 @@ public class Meta : Il2CppSystem.Object
 		// The constructor is found by metadata token, not by name, so the token must match the
 		// loaded assembly.
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Meta>.NativeClassPtr, 100663564);
+	}
+
+	/// <summary>
+	/// Copies the Nullable&lt;bool&gt; at the address into a new object of that class; boxing it
+	/// would unwrap it to null or to a bare bool.
+	/// </summary>
+	private static unsafe Il2CppSystem.Nullable<bool> ReadNullableBool(IntPtr address)
+	{
+		IntPtr nullableClass = Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr;
+		IntPtr copy = IL2CPP.il2cpp_object_new(nullableClass);
+		uint align = 0;
+		int size = IL2CPP.il2cpp_class_value_size(nullableClass, ref align);
+		Buffer.MemoryCopy(address.ToPointer(), IL2CPP.il2cpp_object_unbox(copy).ToPointer(), size, size);
+		return new Il2CppSystem.Nullable<bool>(copy);
 	}
 }
