@@ -7,7 +7,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using UniGLTF;
-using UniGLTF.Extensions.OBVIMEX_vrm;
+using UniGLTF.Extensions.VRMC_vrm;
 using UniVRM10;
 using UnityEngine;
 
@@ -18,11 +18,11 @@ public static partial class Program
 	/// <summary>What the `vrm` word made: the migrated extension, the avatar, the GLB and the extension read back from it.</summary>
 	public sealed class VrmExampleResult
 	{
-		public OBVIMEX_vrm Migrated;
+		public VRMC_vrm Migrated;
 		public glTF Gltf;
 		public GameObject Avatar;
 		public byte[] Glb;
-		public OBVIMEX_vrm ReadBack;
+		public VRMC_vrm ReadBack;
 	}
 
 	static partial void RunVrmExample(string[] args, TextWriter output, ref int exitCode)
@@ -98,11 +98,11 @@ public static partial class Program
 		File.WriteAllBytes(outPath, glb);
 		output.WriteLine($"5. exported {glb.Length} bytes of GLB to {outPath}");
 		var exported = GltfJson.Deserialize<glTF>(GlbJson(glb));
-		var extension = new glTFExtension(OBVIMEX_vrm.ExtensionName, exported.extensions[OBVIMEX_vrm.ExtensionName]);
+		var extension = new glTFExtension(VRMC_vrm.ExtensionName, exported.extensions[VRMC_vrm.ExtensionName]);
 		if (!GltfDeserializer.TryGet(extension, out var read))
 			throw new FormatException("no VRM extension in the GLB");
 		result.ReadBack = read;
-		output.WriteLine($"3. read back {OBVIMEX_vrm.ExtensionName}: meta '{read.Meta.Name}' by {string.Join(", ", read.Meta.Authors)}, {Bones(read.Humanoid.HumanBones).Count()} bones, expressions {string.Join(", ", ExpressionsOf(read.Expressions).Select(x => $"{x.Item2} ({Describe(x.Item3)})"))}");
+		output.WriteLine($"3. read back {VRMC_vrm.ExtensionName}: meta '{read.Meta.Name}' by {string.Join(", ", read.Meta.Authors)}, {Bones(read.Humanoid.HumanBones).Count()} bones, expressions {string.Join(", ", ExpressionsOf(read.Expressions).Select(x => $"{x.Item2} ({Describe(x.Item3)})"))}");
 		return result;
 	}
 
@@ -125,7 +125,7 @@ public static partial class Program
 
 	/// <summary>Plays the importer: one GameObject per glTF node under the avatar's root, the mesh nodes'
 	/// renderers with the materials, and a Vrm10Instance holding the meta, the bones and the expressions.</summary>
-	static GameObject BuildAvatar(glTF gltf, OBVIMEX_vrm vrm1, VRM10ObjectMeta meta)
+	static GameObject BuildAvatar(glTF gltf, VRMC_vrm vrm1, VRM10ObjectMeta meta)
 	{
 		var root = new GameObject(meta.Name);
 		var transforms = gltf.nodes.Select(n => new GameObject(n.name).transform).ToList();

@@ -5,7 +5,7 @@ using System.IO;
 using System.Linq;
 using Start;
 using UniGLTF;
-using UniGLTF.Extensions.OBVIMEX_vrm;
+using UniGLTF.Extensions.VRMC_vrm;
 using UniVRM10;
 using Xunit;
 

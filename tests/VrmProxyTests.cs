@@ -2,7 +2,7 @@ using System.IO;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppUniGLTF.Extensions.OBVIMEX_vrm;
+using Il2CppUniGLTF.Extensions.VRMC_vrm;
 using Il2CppUniJSON;
 using Xunit;
 

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Reflection;
 using UniGLTF;
-using UniGLTF.Extensions.OBVIMEX_vrm;
+using UniGLTF.Extensions.VRMC_vrm;
 
 namespace UniVRM10
 {
@@ -22,12 +22,12 @@ namespace UniVRM10
         /// Migrates the VRM 0.x extension of gltf: humanoid and expressions into a VRM 1.0 extension
         /// (each checked against its source), MToon materials in place.
         /// </summary>
-        public static OBVIMEX_vrm Migrate(glTF gltf)
+        public static VRMC_vrm Migrate(glTF gltf)
         {
             var vrm0 = gltf.extensions[VRM0_EXTENSION_NAME];
             MeshIndexToNodeIndexFunc meshToNode = mesh => gltf.nodes.FindIndex(x => x.mesh == mesh);
 
-            var vrm1 = new OBVIMEX_vrm
+            var vrm1 = new VRMC_vrm
             {
                 Humanoid = MigrationVrmHumanoid.Migrate(vrm0),
                 Expressions = new Expressions { Preset = new Preset(), Custom = new Dictionary<string, Expression>() },

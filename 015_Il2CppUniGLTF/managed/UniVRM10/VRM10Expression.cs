@@ -1,6 +1,6 @@
 using System;
 using UnityEngine;
-using UniGLTF.Extensions.OBVIMEX_vrm;
+using UniGLTF.Extensions.VRMC_vrm;
 
 namespace UniVRM10
 {

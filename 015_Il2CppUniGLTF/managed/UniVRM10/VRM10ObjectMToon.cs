@@ -5,6 +5,6 @@ namespace UniVRM10
     /// </summary>
     public static class VRM10ObjectMToon
     {
-        public const string ExtensionName = "OBVIMEX_materials_mtoon";
+        public const string ExtensionName = "VRMC_materials_mtoon";
     }
 }

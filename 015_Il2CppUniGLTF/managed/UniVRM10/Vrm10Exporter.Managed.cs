@@ -1,7 +1,7 @@
 using System.Linq;
 using UnityEngine;
 using UniGLTF;
-using UniGLTF.Extensions.OBVIMEX_vrm;
+using UniGLTF.Extensions.VRMC_vrm;
 using UniJSON;
 
 namespace UniVRM10
@@ -18,7 +18,7 @@ namespace UniVRM10
             m_settings = settings;
             m_textureExporter = new TextureExporter(textureSerializer);
             Storage = new ExportingGltfData();
-            VrmExtensionName = OBVIMEX_vrm.ExtensionName;
+            VrmExtensionName = VRMC_vrm.ExtensionName;
         }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace UniVRM10
             gltf.materials.AddRange(model.Materials.OfType<Material>().Select(x => new glTFMaterial { name = x.name }));
 
             var vrmController = converter.Nodes.First(x => x.Value == model.Nodes[0]).Key.GetComponent<Vrm10Instance>();
-            var vrm = new OBVIMEX_vrm { SpecVersion = VRM_SPEC_VERSION, Meta = new Meta() };
+            var vrm = new VRMC_vrm { SpecVersion = VRM_SPEC_VERSION, Meta = new Meta() };
             ExportMeta(vrm, vrmMeta ?? vrmController.Vrm.Meta, m_textureExporter);
             ExportHumanoid(vrm, model);
             ExportExpression(vrm, vrmController, model, converter);

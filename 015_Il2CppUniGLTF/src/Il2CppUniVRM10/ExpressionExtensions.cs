@@ -2,7 +2,7 @@ using System;
 
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppUniGLTF.Extensions.OBVIMEX_vrm;
+using Il2CppUniGLTF.Extensions.VRMC_vrm;
 using static Il2CppVRMShaders.MaterialFactory;
 using Il2CppVrmLib;
 using UnityEngine;

@@ -14,13 +14,13 @@ using UnityEngine.Rendering;
 namespace Il2CppUniVRM10 {
     public abstract class BuiltInVrm10MToonMaterialImporter : Il2CppSystem.Object {
         private static readonly nint NativeMethodInfoPtr_TryCreateParam_Public_Static_Boolean_GltfData_Int32_byref_MaterialDescriptor_0;
-        private static readonly nint NativeMethodInfoPtr_TryGetAllColors_Public_Static_IEnumerable_1_ValueTuple_2_String_Color_glTFMaterial_OBVIMEX_materials_mtoon_0;
-        private static readonly nint NativeMethodInfoPtr_TryGetAllFloats_Public_Static_IEnumerable_1_ValueTuple_2_String_Single_glTFMaterial_OBVIMEX_materials_mtoon_0;
-        private static readonly nint NativeMethodInfoPtr_TryGetAllFloatArrays_Public_Static_IEnumerable_1_ValueTuple_2_String_Vector4_glTFMaterial_OBVIMEX_materials_mtoon_0;
+        private static readonly nint NativeMethodInfoPtr_TryGetAllColors_Public_Static_IEnumerable_1_ValueTuple_2_String_Color_glTFMaterial_VRMC_materials_mtoon_0;
+        private static readonly nint NativeMethodInfoPtr_TryGetAllFloats_Public_Static_IEnumerable_1_ValueTuple_2_String_Single_glTFMaterial_VRMC_materials_mtoon_0;
+        private static readonly nint NativeMethodInfoPtr_TryGetAllFloatArrays_Public_Static_IEnumerable_1_ValueTuple_2_String_Vector4_glTFMaterial_VRMC_materials_mtoon_0;
         private static readonly nint NativeMethodInfoPtr_GetMToon10AlphaMode_Private_Static_MToon10AlphaMode_glTFMaterial_0;
-        private static readonly nint NativeMethodInfoPtr_GetMToon10TransparentWithZWriteMode_Private_Static_MToon10TransparentWithZWriteMode_glTFMaterial_OBVIMEX_materials_mtoon_0;
-        private static readonly nint NativeMethodInfoPtr_GetMToon10DoubleSidedMode_Private_Static_MToon10DoubleSidedMode_glTFMaterial_OBVIMEX_materials_mtoon_0;
-        private static readonly nint NativeMethodInfoPtr_GetMToon10OutlineWidthMode_Private_Static_MToon10OutlineMode_glTFMaterial_OBVIMEX_materials_mtoon_0;
+        private static readonly nint NativeMethodInfoPtr_GetMToon10TransparentWithZWriteMode_Private_Static_MToon10TransparentWithZWriteMode_glTFMaterial_VRMC_materials_mtoon_0;
+        private static readonly nint NativeMethodInfoPtr_GetMToon10DoubleSidedMode_Private_Static_MToon10DoubleSidedMode_glTFMaterial_VRMC_materials_mtoon_0;
+        private static readonly nint NativeMethodInfoPtr_GetMToon10OutlineWidthMode_Private_Static_MToon10OutlineMode_glTFMaterial_VRMC_materials_mtoon_0;
         /// <summary>
         /// Runs once per process before any member below is used. The class pointer must be
         /// resolved first because every later lookup, here and in the nested types, is made against
@@ -39,18 +39,18 @@ namespace Il2CppUniVRM10 {
             // own metadata, so rebuilding against a different game build means these tokens have
             // to be regenerated.
             BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_TryCreateParam_Public_Static_Boolean_GltfData_Int32_byref_MaterialDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuiltInVrm10MToonMaterialImporter>.NativeClassPtr, 100664557);
-            BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_TryGetAllColors_Public_Static_IEnumerable_1_ValueTuple_2_String_Color_glTFMaterial_OBVIMEX_materials_mtoon_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuiltInVrm10MToonMaterialImporter>.NativeClassPtr, 100664558);
-            BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_TryGetAllFloats_Public_Static_IEnumerable_1_ValueTuple_2_String_Single_glTFMaterial_OBVIMEX_materials_mtoon_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuiltInVrm10MToonMaterialImporter>.NativeClassPtr, 100664559);
-            BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_TryGetAllFloatArrays_Public_Static_IEnumerable_1_ValueTuple_2_String_Vector4_glTFMaterial_OBVIMEX_materials_mtoon_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuiltInVrm10MToonMaterialImporter>.NativeClassPtr, 100664560);
+            BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_TryGetAllColors_Public_Static_IEnumerable_1_ValueTuple_2_String_Color_glTFMaterial_VRMC_materials_mtoon_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuiltInVrm10MToonMaterialImporter>.NativeClassPtr, 100664558);
+            BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_TryGetAllFloats_Public_Static_IEnumerable_1_ValueTuple_2_String_Single_glTFMaterial_VRMC_materials_mtoon_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuiltInVrm10MToonMaterialImporter>.NativeClassPtr, 100664559);
+            BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_TryGetAllFloatArrays_Public_Static_IEnumerable_1_ValueTuple_2_String_Vector4_glTFMaterial_VRMC_materials_mtoon_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuiltInVrm10MToonMaterialImporter>.NativeClassPtr, 100664560);
             BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_GetMToon10AlphaMode_Private_Static_MToon10AlphaMode_glTFMaterial_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuiltInVrm10MToonMaterialImporter>.NativeClassPtr, 100664561);
-            BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_GetMToon10TransparentWithZWriteMode_Private_Static_MToon10TransparentWithZWriteMode_glTFMaterial_OBVIMEX_materials_mtoon_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuiltInVrm10MToonMaterialImporter>.NativeClassPtr, 100664562);
-            BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_GetMToon10DoubleSidedMode_Private_Static_MToon10DoubleSidedMode_glTFMaterial_OBVIMEX_materials_mtoon_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuiltInVrm10MToonMaterialImporter>.NativeClassPtr, 100664563);
-            BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_GetMToon10OutlineWidthMode_Private_Static_MToon10OutlineMode_glTFMaterial_OBVIMEX_materials_mtoon_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuiltInVrm10MToonMaterialImporter>.NativeClassPtr, 100664564);
+            BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_GetMToon10TransparentWithZWriteMode_Private_Static_MToon10TransparentWithZWriteMode_glTFMaterial_VRMC_materials_mtoon_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuiltInVrm10MToonMaterialImporter>.NativeClassPtr, 100664562);
+            BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_GetMToon10DoubleSidedMode_Private_Static_MToon10DoubleSidedMode_glTFMaterial_VRMC_materials_mtoon_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuiltInVrm10MToonMaterialImporter>.NativeClassPtr, 100664563);
+            BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_GetMToon10OutlineWidthMode_Private_Static_MToon10OutlineMode_glTFMaterial_VRMC_materials_mtoon_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuiltInVrm10MToonMaterialImporter>.NativeClassPtr, 100664564);
         }
         
         [Il2CppInterop.Common.Attributes.CallerCount(2)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1000445, RefRangeEnd = 1000447, XrefRangeStart = 1000438, XrefRangeEnd = 1000445, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.ValueTuple<string, UnityEngine.Color>> TryGetAllColors(Il2CppUniGLTF.glTFMaterial material, Il2CppUniGLTF.Extensions.OBVIMEX_materials_mtoon.OBVIMEX_materials_mtoon mToon) {
+        public static unsafe Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.ValueTuple<string, UnityEngine.Color>> TryGetAllColors(Il2CppUniGLTF.glTFMaterial material, Il2CppUniGLTF.Extensions.VRMC_materials_mtoon.VRMC_materials_mtoon mToon) {
             IntPtr* __4_native_params = stackalloc IntPtr[2];
             // A null material or mToon is passed as a zero pointer and is not rejected here. How
             // the native side handles it is left to the native code.
@@ -58,7 +58,7 @@ namespace Il2CppUniVRM10 {
             ((IntPtr*) __4_native_params)[1] = IL2CPP.Il2CppObjectBaseToPtr(mToon);
             // The call is static, so IntPtr.Zero is passed as the instance. Parameters are passed
             // as an array of object pointers, in declaration order.
-            var __4_result = IL2CPP.il2cpp_runtime_invoke(BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_TryGetAllColors_Public_Static_IEnumerable_1_ValueTuple_2_String_Color_glTFMaterial_OBVIMEX_materials_mtoon_0, IntPtr.Zero, (void**) __4_native_params, out var __4_exception);
+            var __4_result = IL2CPP.il2cpp_runtime_invoke(BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_TryGetAllColors_Public_Static_IEnumerable_1_ValueTuple_2_String_Color_glTFMaterial_VRMC_materials_mtoon_0, IntPtr.Zero, (void**) __4_native_params, out var __4_exception);
             // A managed exception thrown on the native side is rethrown here. This must come
             // before the result is read, because after a failure the result is not meaningful.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__4_exception);
@@ -70,11 +70,11 @@ namespace Il2CppUniVRM10 {
 
         [Il2CppInterop.Common.Attributes.CallerCount(2)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1000454, RefRangeEnd = 1000456, XrefRangeStart = 1000447, XrefRangeEnd = 1000454, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.ValueTuple<string, float>> TryGetAllFloats(Il2CppUniGLTF.glTFMaterial material, Il2CppUniGLTF.Extensions.OBVIMEX_materials_mtoon.OBVIMEX_materials_mtoon mToon) {
+        public static unsafe Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.ValueTuple<string, float>> TryGetAllFloats(Il2CppUniGLTF.glTFMaterial material, Il2CppUniGLTF.Extensions.VRMC_materials_mtoon.VRMC_materials_mtoon mToon) {
             IntPtr* __4_native_params = stackalloc IntPtr[2];
             __4_native_params[0] = IL2CPP.Il2CppObjectBaseToPtr(material);
             ((IntPtr*) __4_native_params)[1] = IL2CPP.Il2CppObjectBaseToPtr(mToon);
-            var __4_result = IL2CPP.il2cpp_runtime_invoke(BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_TryGetAllFloats_Public_Static_IEnumerable_1_ValueTuple_2_String_Single_glTFMaterial_OBVIMEX_materials_mtoon_0, IntPtr.Zero, (void**) __4_native_params, out var __4_exception);
+            var __4_result = IL2CPP.il2cpp_runtime_invoke(BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_TryGetAllFloats_Public_Static_IEnumerable_1_ValueTuple_2_String_Single_glTFMaterial_VRMC_materials_mtoon_0, IntPtr.Zero, (void**) __4_native_params, out var __4_exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__4_exception);
             var __4_result_pointer = __4_result;
             return __4_result_pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.ValueTuple<string, float>>>(__4_result_pointer);
@@ -82,11 +82,11 @@ namespace Il2CppUniVRM10 {
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1000456, XrefRangeEnd = 1000461, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.ValueTuple<string, UnityEngine.Vector4>> TryGetAllFloatArrays(Il2CppUniGLTF.glTFMaterial material, Il2CppUniGLTF.Extensions.OBVIMEX_materials_mtoon.OBVIMEX_materials_mtoon mToon) {
+        public static unsafe Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.ValueTuple<string, UnityEngine.Vector4>> TryGetAllFloatArrays(Il2CppUniGLTF.glTFMaterial material, Il2CppUniGLTF.Extensions.VRMC_materials_mtoon.VRMC_materials_mtoon mToon) {
             IntPtr* __4_native_params = stackalloc IntPtr[2];
             __4_native_params[0] = IL2CPP.Il2CppObjectBaseToPtr(material);
             ((IntPtr*) __4_native_params)[1] = IL2CPP.Il2CppObjectBaseToPtr(mToon);
-            var __4_result = IL2CPP.il2cpp_runtime_invoke(BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_TryGetAllFloatArrays_Public_Static_IEnumerable_1_ValueTuple_2_String_Vector4_glTFMaterial_OBVIMEX_materials_mtoon_0, IntPtr.Zero, (void**) __4_native_params, out var __4_exception);
+            var __4_result = IL2CPP.il2cpp_runtime_invoke(BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_TryGetAllFloatArrays_Public_Static_IEnumerable_1_ValueTuple_2_String_Vector4_glTFMaterial_VRMC_materials_mtoon_0, IntPtr.Zero, (void**) __4_native_params, out var __4_exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__4_exception);
             var __4_result_pointer = __4_result;
             return __4_result_pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.ValueTuple<string, UnityEngine.Vector4>>>(__4_result_pointer);
@@ -106,33 +106,33 @@ namespace Il2CppUniVRM10 {
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1000470, XrefRangeEnd = 1000472, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe Il2CppVRMShaders.VRM10.MToon10.Runtime.MToon10TransparentWithZWriteMode GetMToon10TransparentWithZWriteMode(Il2CppUniGLTF.glTFMaterial material, Il2CppUniGLTF.Extensions.OBVIMEX_materials_mtoon.OBVIMEX_materials_mtoon mtoon) {
+        public static unsafe Il2CppVRMShaders.VRM10.MToon10.Runtime.MToon10TransparentWithZWriteMode GetMToon10TransparentWithZWriteMode(Il2CppUniGLTF.glTFMaterial material, Il2CppUniGLTF.Extensions.VRMC_materials_mtoon.VRMC_materials_mtoon mtoon) {
             IntPtr* __4_native_params = stackalloc IntPtr[2];
             __4_native_params[0] = IL2CPP.Il2CppObjectBaseToPtr(material);
             ((IntPtr*) __4_native_params)[1] = IL2CPP.Il2CppObjectBaseToPtr(mtoon);
-            var __4_result = IL2CPP.il2cpp_runtime_invoke(BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_GetMToon10TransparentWithZWriteMode_Private_Static_MToon10TransparentWithZWriteMode_glTFMaterial_OBVIMEX_materials_mtoon_0, IntPtr.Zero, (void**) __4_native_params, out var __4_exception);
+            var __4_result = IL2CPP.il2cpp_runtime_invoke(BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_GetMToon10TransparentWithZWriteMode_Private_Static_MToon10TransparentWithZWriteMode_glTFMaterial_VRMC_materials_mtoon_0, IntPtr.Zero, (void**) __4_native_params, out var __4_exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__4_exception);
             // The enum value is unboxed the same way as in GetMToon10AlphaMode.
             return *(Il2CppVRMShaders.VRM10.MToon10.Runtime.MToon10TransparentWithZWriteMode*) IL2CPP.il2cpp_object_unbox(__4_result);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        public static unsafe Il2CppVRMShaders.VRM10.MToon10.Runtime.MToon10DoubleSidedMode GetMToon10DoubleSidedMode(Il2CppUniGLTF.glTFMaterial material, Il2CppUniGLTF.Extensions.OBVIMEX_materials_mtoon.OBVIMEX_materials_mtoon mToon) {
+        public static unsafe Il2CppVRMShaders.VRM10.MToon10.Runtime.MToon10DoubleSidedMode GetMToon10DoubleSidedMode(Il2CppUniGLTF.glTFMaterial material, Il2CppUniGLTF.Extensions.VRMC_materials_mtoon.VRMC_materials_mtoon mToon) {
             IntPtr* __4_native_params = stackalloc IntPtr[2];
             __4_native_params[0] = IL2CPP.Il2CppObjectBaseToPtr(material);
             ((IntPtr*) __4_native_params)[1] = IL2CPP.Il2CppObjectBaseToPtr(mToon);
-            var __4_result = IL2CPP.il2cpp_runtime_invoke(BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_GetMToon10DoubleSidedMode_Private_Static_MToon10DoubleSidedMode_glTFMaterial_OBVIMEX_materials_mtoon_0, IntPtr.Zero, (void**) __4_native_params, out var __4_exception);
+            var __4_result = IL2CPP.il2cpp_runtime_invoke(BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_GetMToon10DoubleSidedMode_Private_Static_MToon10DoubleSidedMode_glTFMaterial_VRMC_materials_mtoon_0, IntPtr.Zero, (void**) __4_native_params, out var __4_exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__4_exception);
             return *(Il2CppVRMShaders.VRM10.MToon10.Runtime.MToon10DoubleSidedMode*) IL2CPP.il2cpp_object_unbox(__4_result);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1000472, XrefRangeEnd = 1000479, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe Il2CppVRMShaders.VRM10.MToon10.Runtime.MToon10OutlineMode GetMToon10OutlineWidthMode(Il2CppUniGLTF.glTFMaterial material, Il2CppUniGLTF.Extensions.OBVIMEX_materials_mtoon.OBVIMEX_materials_mtoon mToon) {
+        public static unsafe Il2CppVRMShaders.VRM10.MToon10.Runtime.MToon10OutlineMode GetMToon10OutlineWidthMode(Il2CppUniGLTF.glTFMaterial material, Il2CppUniGLTF.Extensions.VRMC_materials_mtoon.VRMC_materials_mtoon mToon) {
             IntPtr* __4_native_params = stackalloc IntPtr[2];
             __4_native_params[0] = IL2CPP.Il2CppObjectBaseToPtr(material);
             ((IntPtr*) __4_native_params)[1] = IL2CPP.Il2CppObjectBaseToPtr(mToon);
-            var __4_result = IL2CPP.il2cpp_runtime_invoke(BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_GetMToon10OutlineWidthMode_Private_Static_MToon10OutlineMode_glTFMaterial_OBVIMEX_materials_mtoon_0, IntPtr.Zero, (void**) __4_native_params, out var __4_exception);
+            var __4_result = IL2CPP.il2cpp_runtime_invoke(BuiltInVrm10MToonMaterialImporter.NativeMethodInfoPtr_GetMToon10OutlineWidthMode_Private_Static_MToon10OutlineMode_glTFMaterial_VRMC_materials_mtoon_0, IntPtr.Zero, (void**) __4_native_params, out var __4_exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__4_exception);
             return *(Il2CppVRMShaders.VRM10.MToon10.Runtime.MToon10OutlineMode*) IL2CPP.il2cpp_object_unbox(__4_result);
         }
@@ -657,20 +657,20 @@ namespace Il2CppUniVRM10 {
                     IL2CPP.il2cpp_gc_wbarrier_set_field(___3__material_ptr, IntPtr.Add(___3__material_ptr, (int) IL2CPP.il2cpp_field_get_offset(BuiltInVrm10MToonMaterialImporter._TryGetAllColors_d__1.NativeFieldInfoPtr___3__material)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
-            public unsafe Il2CppUniGLTF.Extensions.OBVIMEX_materials_mtoon.OBVIMEX_materials_mtoon mToon {
+            public unsafe Il2CppUniGLTF.Extensions.VRMC_materials_mtoon.VRMC_materials_mtoon mToon {
                 get {
                     var mToon_ptr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int) IL2CPP.il2cpp_field_get_offset(BuiltInVrm10MToonMaterialImporter._TryGetAllColors_d__1.NativeFieldInfoPtr_mToon));
-                    return *(IntPtr*) mToon_ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppUniGLTF.Extensions.OBVIMEX_materials_mtoon.OBVIMEX_materials_mtoon>(*(IntPtr*) mToon_ptr);
+                    return *(IntPtr*) mToon_ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppUniGLTF.Extensions.VRMC_materials_mtoon.VRMC_materials_mtoon>(*(IntPtr*) mToon_ptr);
                 }
                 set {
                     var mToon_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(mToon_ptr, IntPtr.Add(mToon_ptr, (int) IL2CPP.il2cpp_field_get_offset(BuiltInVrm10MToonMaterialImporter._TryGetAllColors_d__1.NativeFieldInfoPtr_mToon)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
-            public unsafe Il2CppUniGLTF.Extensions.OBVIMEX_materials_mtoon.OBVIMEX_materials_mtoon __3__mToon {
+            public unsafe Il2CppUniGLTF.Extensions.VRMC_materials_mtoon.VRMC_materials_mtoon __3__mToon {
                 get {
                     var ___3__mToon_ptr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int) IL2CPP.il2cpp_field_get_offset(BuiltInVrm10MToonMaterialImporter._TryGetAllColors_d__1.NativeFieldInfoPtr___3__mToon));
-                    return *(IntPtr*) ___3__mToon_ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppUniGLTF.Extensions.OBVIMEX_materials_mtoon.OBVIMEX_materials_mtoon>(*(IntPtr*) ___3__mToon_ptr);
+                    return *(IntPtr*) ___3__mToon_ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppUniGLTF.Extensions.VRMC_materials_mtoon.VRMC_materials_mtoon>(*(IntPtr*) ___3__mToon_ptr);
                 }
                 set {
                     var ___3__mToon_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -979,10 +979,10 @@ namespace Il2CppUniVRM10 {
                     IL2CPP.il2cpp_gc_wbarrier_set_field(___3__material_ptr, IntPtr.Add(___3__material_ptr, (int) IL2CPP.il2cpp_field_get_offset(BuiltInVrm10MToonMaterialImporter._TryGetAllFloats_d__2.NativeFieldInfoPtr___3__material)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
-            public unsafe Il2CppUniGLTF.Extensions.OBVIMEX_materials_mtoon.OBVIMEX_materials_mtoon mToon {
+            public unsafe Il2CppUniGLTF.Extensions.VRMC_materials_mtoon.VRMC_materials_mtoon mToon {
                 get {
                     var mToon_ptr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int) IL2CPP.il2cpp_field_get_offset(BuiltInVrm10MToonMaterialImporter._TryGetAllFloats_d__2.NativeFieldInfoPtr_mToon));
-                    return *(IntPtr*) mToon_ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppUniGLTF.Extensions.OBVIMEX_materials_mtoon.OBVIMEX_materials_mtoon>(*(IntPtr*) mToon_ptr);
+                    return *(IntPtr*) mToon_ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppUniGLTF.Extensions.VRMC_materials_mtoon.VRMC_materials_mtoon>(*(IntPtr*) mToon_ptr);
                 }
                 set {
                     var mToon_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -991,10 +991,10 @@ namespace Il2CppUniVRM10 {
                     IL2CPP.il2cpp_gc_wbarrier_set_field(mToon_ptr, IntPtr.Add(mToon_ptr, (int) IL2CPP.il2cpp_field_get_offset(BuiltInVrm10MToonMaterialImporter._TryGetAllFloats_d__2.NativeFieldInfoPtr_mToon)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
-            public unsafe Il2CppUniGLTF.Extensions.OBVIMEX_materials_mtoon.OBVIMEX_materials_mtoon __3__mToon {
+            public unsafe Il2CppUniGLTF.Extensions.VRMC_materials_mtoon.VRMC_materials_mtoon __3__mToon {
                 get {
                     var ___3__mToon_ptr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int) IL2CPP.il2cpp_field_get_offset(BuiltInVrm10MToonMaterialImporter._TryGetAllFloats_d__2.NativeFieldInfoPtr___3__mToon));
-                    return *(IntPtr*) ___3__mToon_ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppUniGLTF.Extensions.OBVIMEX_materials_mtoon.OBVIMEX_materials_mtoon>(*(IntPtr*) ___3__mToon_ptr);
+                    return *(IntPtr*) ___3__mToon_ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppUniGLTF.Extensions.VRMC_materials_mtoon.VRMC_materials_mtoon>(*(IntPtr*) ___3__mToon_ptr);
                 }
                 set {
                     var ___3__mToon_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

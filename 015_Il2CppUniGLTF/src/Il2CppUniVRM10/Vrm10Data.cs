@@ -3,7 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppUniGLTF;
-using Il2CppUniGLTF.Extensions.OBVIMEX_vrm;
+using Il2CppUniGLTF.Extensions.VRMC_vrm;
 
 namespace Il2CppUniVRM10
 {
@@ -56,22 +56,22 @@ namespace Il2CppUniVRM10
         /// <summary>
         /// Same raw field access as the data backing field, but for the avatar extension object.
         /// </summary>
-        public unsafe OBVIMEX_vrm _VrmExtension_k__BackingField
+        public unsafe VRMC_vrm _VrmExtension_k__BackingField
         {
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Vrm10Data.NativeFieldInfoPtr__VrmExtension_k__BackingField));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                OBVIMEX_vrm obvimex_vrm;
+                VRMC_vrm vrmc_vrm;
                 if (intPtr2 == 0)
                 {
-                    obvimex_vrm = null;
+                    vrmc_vrm = null;
                 }
                 else
                 {
-                    obvimex_vrm = Il2CppObjectPool.Get<OBVIMEX_vrm>(intPtr2);
+                    vrmc_vrm = Il2CppObjectPool.Get<VRMC_vrm>(intPtr2);
                 }
-                return obvimex_vrm;
+                return vrmc_vrm;
             }
             set
             {
@@ -114,7 +114,7 @@ namespace Il2CppUniVRM10
         /// <summary>
         /// Native getter call for the avatar extension; null is passed through as null.
         /// </summary>
-        public unsafe OBVIMEX_vrm VrmExtension
+        public unsafe VRMC_vrm VrmExtension
         {
             [CallerCount(17)]
             [CachedScanResults(RefRangeStart = 16805, RefRangeEnd = 16822, XrefRangeStart = 16805, XrefRangeEnd = 16822, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -122,19 +122,19 @@ namespace Il2CppUniVRM10
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Vrm10Data.NativeMethodInfoPtr_get_VrmExtension_Public_get_OBVIMEX_vrm_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Vrm10Data.NativeMethodInfoPtr_get_VrmExtension_Public_get_VRMC_vrm_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 IntPtr intPtr2 = intPtr;
-                OBVIMEX_vrm obvimex_vrm;
+                VRMC_vrm vrmc_vrm;
                 if (intPtr == 0)
                 {
-                    obvimex_vrm = null;
+                    vrmc_vrm = null;
                 }
                 else
                 {
-                    obvimex_vrm = Il2CppObjectPool.Get<OBVIMEX_vrm>(intPtr2);
+                    vrmc_vrm = Il2CppObjectPool.Get<VRMC_vrm>(intPtr2);
                 }
-                return obvimex_vrm;
+                return vrmc_vrm;
             }
         }
 
@@ -144,7 +144,7 @@ namespace Il2CppUniVRM10
         /// </summary>
         [CallerCount(55)]
         [CachedScanResults(RefRangeStart = 38055, RefRangeEnd = 38110, XrefRangeStart = 38055, XrefRangeEnd = 38110, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe Vrm10Data(GltfData data, OBVIMEX_vrm vrm) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Vrm10Data>.NativeClassPtr))
+        public unsafe Vrm10Data(GltfData data, VRMC_vrm vrm) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Vrm10Data>.NativeClassPtr))
         {
             IntPtr ptr;
             // Argument array for the native call, in parameter order: model data, then extension.
@@ -153,7 +153,7 @@ namespace Il2CppUniVRM10
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(vrm);
             // Null arguments are passed as zero pointers; whether they are accepted is decided by
             // the native constructor.
-            IL2CPP.il2cpp_runtime_invoke(Vrm10Data.NativeMethodInfoPtr__ctor_Private_Void_GltfData_OBVIMEX_vrm_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            IL2CPP.il2cpp_runtime_invoke(Vrm10Data.NativeMethodInfoPtr__ctor_Private_Void_GltfData_VRMC_vrm_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -196,8 +196,8 @@ namespace Il2CppUniVRM10
             // Methods are resolved by metadata token, so these numbers are tied to the exact
             // native assembly they were taken from.
             Vrm10Data.NativeMethodInfoPtr_get_Data_Public_get_GltfData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10Data>.NativeClassPtr, 100664772);
-            Vrm10Data.NativeMethodInfoPtr_get_VrmExtension_Public_get_OBVIMEX_vrm_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10Data>.NativeClassPtr, 100664773);
-            Vrm10Data.NativeMethodInfoPtr__ctor_Private_Void_GltfData_OBVIMEX_vrm_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10Data>.NativeClassPtr, 100664774);
+            Vrm10Data.NativeMethodInfoPtr_get_VrmExtension_Public_get_VRMC_vrm_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10Data>.NativeClassPtr, 100664773);
+            Vrm10Data.NativeMethodInfoPtr__ctor_Private_Void_GltfData_VRMC_vrm_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10Data>.NativeClassPtr, 100664774);
             Vrm10Data.NativeMethodInfoPtr_Parse_Public_Static_Vrm10Data_GltfData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10Data>.NativeClassPtr, 100664775);
             Vrm10Data.NativeMethodInfoPtr_Migrate_Public_Static_GltfData_GltfData_byref_Vrm10Data_byref_MigrationData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10Data>.NativeClassPtr, 100664776);
         }
@@ -208,9 +208,9 @@ namespace Il2CppUniVRM10
 
         private static readonly IntPtr NativeMethodInfoPtr_get_Data_Public_get_GltfData_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_get_VrmExtension_Public_get_OBVIMEX_vrm_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_VrmExtension_Public_get_VRMC_vrm_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_GltfData_OBVIMEX_vrm_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_GltfData_VRMC_vrm_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_Parse_Public_Static_Vrm10Data_GltfData_0;
 

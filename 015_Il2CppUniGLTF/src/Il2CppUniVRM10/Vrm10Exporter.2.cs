@@ -294,7 +294,7 @@ namespace Il2CppUniVRM10
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1003970, XrefRangeEnd = 1003991, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public Il2CppUniGLTF.Extensions.OBVIMEX_springBone.SpringBoneJoint _ExportSpringBone_b__2(VRM10SpringBoneJoint y)
+            public Il2CppUniGLTF.Extensions.VRMC_springBone.SpringBoneJoint _ExportSpringBone_b__2(VRM10SpringBoneJoint y)
             {
                 unsafe
                 {
@@ -309,7 +309,7 @@ namespace Il2CppUniVRM10
                     IntPtr intPtr2 = ptr;
                     // A zero result from the native method maps to null; any other pointer is
                     // wrapped through the object pool.
-                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppUniGLTF.Extensions.OBVIMEX_springBone.SpringBoneJoint>(intPtr2);
+                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppUniGLTF.Extensions.VRMC_springBone.SpringBoneJoint>(intPtr2);
                 }
             }
 

@@ -175,14 +175,14 @@ namespace Il2CppUniVRM10 {
                 }
             }
             
-            public unsafe Il2CppSystem.Func<VRM10SpringBoneJoint, Il2CppUniGLTF.Extensions.OBVIMEX_springBone.SpringBoneJoint> __9__2 {
+            public unsafe Il2CppSystem.Func<VRM10SpringBoneJoint, Il2CppUniGLTF.Extensions.VRMC_springBone.SpringBoneJoint> __9__2 {
                 get {
                     System.IntPtr intPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Vrm10Exporter.__c__DisplayClass23_0.NativeFieldInfoPtr___9__2));
                     System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
-                    Il2CppSystem.Func<VRM10SpringBoneJoint, Il2CppUniGLTF.Extensions.OBVIMEX_springBone.SpringBoneJoint> result;
+                    Il2CppSystem.Func<VRM10SpringBoneJoint, Il2CppUniGLTF.Extensions.VRMC_springBone.SpringBoneJoint> result;
                     if (!(intPtr2 == (System.IntPtr)0))
                     {
-                        result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<VRM10SpringBoneJoint, Il2CppUniGLTF.Extensions.OBVIMEX_springBone.SpringBoneJoint>>(intPtr2);
+                        result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<VRM10SpringBoneJoint, Il2CppUniGLTF.Extensions.VRMC_springBone.SpringBoneJoint>>(intPtr2);
                     }
                     else
                     {

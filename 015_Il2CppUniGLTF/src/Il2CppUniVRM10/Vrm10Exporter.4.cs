@@ -140,7 +140,7 @@ namespace Il2CppUniVRM10
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1004022, XrefRangeEnd = 1004023, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe Il2CppUniGLTF.Extensions.OBVIMEX_vrm.Expression _ExportExpression_b__1(VRM10Expression c)
+            public unsafe Il2CppUniGLTF.Extensions.VRMC_vrm.Expression _ExportExpression_b__1(VRM10Expression c)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception;
@@ -151,7 +151,7 @@ namespace Il2CppUniVRM10
                 // wrapper.
                 nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ExportExpression_b__1_Internal_Expression_VRM10Expression_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                Il2CppUniGLTF.Extensions.OBVIMEX_vrm.Expression result;
+                Il2CppUniGLTF.Extensions.VRMC_vrm.Expression result;
                 // A zero return means the native method returned null; otherwise the pooled
                 // wrapper for that native pointer is handed back, so repeated calls for one native
                 // object share a wrapper.
@@ -161,7 +161,7 @@ namespace Il2CppUniVRM10
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppUniGLTF.Extensions.OBVIMEX_vrm.Expression>(returned);
+                    result = Il2CppObjectPool.Get<Il2CppUniGLTF.Extensions.VRMC_vrm.Expression>(returned);
                 }
                 return result;
             }

@@ -27,23 +27,23 @@ namespace Il2CppUniVRM10
         private static readonly nint NativeMethodInfoPtr_CalcReserveBytes_Private_Static_Int32_Model_0;
         private static readonly nint NativeMethodInfoPtr_ExportMaterials_Private_Static_IEnumerable_1_glTFMaterial_Model_ITextureExporter_GltfExportSettings_0;
         private static readonly nint NativeMethodInfoPtr_Export_Public_Void_GameObject_Model_ModelExporter_ExportArgs_VRM10ObjectMeta_0;
-        private static readonly nint NativeMethodInfoPtr_ExportVrm_Private_ValueTuple_3_OBVIMEX_vrm_OBVIMEX_springBone_Nullable_1_Int32_GameObject_Model_ModelExporter_VRM10ObjectMeta_List_1_glTFNode_ITextureExporter_0;
+        private static readonly nint NativeMethodInfoPtr_ExportVrm_Private_ValueTuple_3_VRMC_vrm_VRMC_springBone_Nullable_1_Int32_GameObject_Model_ModelExporter_VRM10ObjectMeta_List_1_glTFNode_ITextureExporter_0;
         private static readonly nint NativeMethodInfoPtr_ExportShape_Private_Static_ColliderShape_VRM10SpringBoneCollider_0;
         private static readonly nint NativeMethodInfoPtr_ExportJoint_Private_Static_SpringBoneJoint_VRM10SpringBoneJoint_Func_2_Transform_Int32_0;
-        private static readonly nint NativeMethodInfoPtr_ExportSpringBone_Private_Static_OBVIMEX_springBone_Vrm10Instance_Model_ModelExporter_0;
+        private static readonly nint NativeMethodInfoPtr_ExportSpringBone_Private_Static_VRMC_springBone_Vrm10Instance_Model_ModelExporter_0;
         private static readonly nint NativeMethodInfoPtr_ExportConstraints_Private_Static_Void_Vrm10Instance_Model_ModelExporter_List_1_glTFNode_0;
         private static readonly nint NativeMethodInfoPtr_ToArray_Private_Static_Il2CppStructArray_1_Boolean_AxisMask_0;
         private static readonly nint NativeMethodInfoPtr_ExportMeshAnnotation_Private_Static_MeshAnnotation_RendererFirstPersonFlags_Transform_Func_2_Renderer_Int32_0;
-        private static readonly nint NativeMethodInfoPtr_ExportFirstPerson_Private_Void_OBVIMEX_vrm_Vrm10Instance_Model_ModelExporter_0;
+        private static readonly nint NativeMethodInfoPtr_ExportFirstPerson_Private_Void_VRMC_vrm_Vrm10Instance_Model_ModelExporter_0;
         private static readonly nint NativeMethodInfoPtr_ExportLookAtRangeMap_Private_Static_LookAtRangeMap_CurveMapper_0;
-        private static readonly nint NativeMethodInfoPtr_ExportLookAt_Private_Static_Void_OBVIMEX_vrm_Vrm10Instance_0;
+        private static readonly nint NativeMethodInfoPtr_ExportLookAt_Private_Static_Void_VRMC_vrm_Vrm10Instance_0;
         private static readonly nint NativeMethodInfoPtr_ExportMorphTargetBinding_Private_Static_MorphTargetBind_MorphTargetBinding_Func_2_String_Int32_0;
         private static readonly nint NativeMethodInfoPtr_ExportMaterialColorBinding_Private_Static_MaterialColorBind_MaterialColorBinding_Func_2_String_Int32_0;
         private static readonly nint NativeMethodInfoPtr_ExportTextureTransformBinding_Private_Static_TextureTransformBind_MaterialUVBinding_Func_2_String_Int32_0;
         private static readonly nint NativeMethodInfoPtr_ExportExpression_Private_Static_Expression_VRM10Expression_Vrm10Instance_Model_ModelExporter_0;
-        private static readonly nint NativeMethodInfoPtr_ExportExpression_Private_Static_Void_OBVIMEX_vrm_Vrm10Instance_Model_ModelExporter_0;
-        private static readonly nint NativeMethodInfoPtr_ExportMeta_Public_Static_Nullable_1_Int32_OBVIMEX_vrm_VRM10ObjectMeta_ITextureExporter_0;
-        private static readonly nint NativeMethodInfoPtr_ExportHumanoid_Private_Static_Void_OBVIMEX_vrm_Model_0;
+        private static readonly nint NativeMethodInfoPtr_ExportExpression_Private_Static_Void_VRMC_vrm_Vrm10Instance_Model_ModelExporter_0;
+        private static readonly nint NativeMethodInfoPtr_ExportMeta_Public_Static_Nullable_1_Int32_VRMC_vrm_VRM10ObjectMeta_ITextureExporter_0;
+        private static readonly nint NativeMethodInfoPtr_ExportHumanoid_Private_Static_Void_VRMC_vrm_Model_0;
         private static readonly nint NativeMethodInfoPtr_Export_Public_Static_Il2CppStructArray_1_Byte_GameObject_ITextureSerializer_VRM10ObjectMeta_0;
 
         static Vrm10Exporter()
@@ -83,23 +83,23 @@ namespace Il2CppUniVRM10
             NativeMethodInfoPtr_CalcReserveBytes_Private_Static_Int32_Model_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664788);
             NativeMethodInfoPtr_ExportMaterials_Private_Static_IEnumerable_1_glTFMaterial_Model_ITextureExporter_GltfExportSettings_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664789);
             NativeMethodInfoPtr_Export_Public_Void_GameObject_Model_ModelExporter_ExportArgs_VRM10ObjectMeta_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664790);
-            NativeMethodInfoPtr_ExportVrm_Private_ValueTuple_3_OBVIMEX_vrm_OBVIMEX_springBone_Nullable_1_Int32_GameObject_Model_ModelExporter_VRM10ObjectMeta_List_1_glTFNode_ITextureExporter_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664791);
+            NativeMethodInfoPtr_ExportVrm_Private_ValueTuple_3_VRMC_vrm_VRMC_springBone_Nullable_1_Int32_GameObject_Model_ModelExporter_VRM10ObjectMeta_List_1_glTFNode_ITextureExporter_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664791);
             NativeMethodInfoPtr_ExportShape_Private_Static_ColliderShape_VRM10SpringBoneCollider_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664792);
             NativeMethodInfoPtr_ExportJoint_Private_Static_SpringBoneJoint_VRM10SpringBoneJoint_Func_2_Transform_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664793);
-            NativeMethodInfoPtr_ExportSpringBone_Private_Static_OBVIMEX_springBone_Vrm10Instance_Model_ModelExporter_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664794);
+            NativeMethodInfoPtr_ExportSpringBone_Private_Static_VRMC_springBone_Vrm10Instance_Model_ModelExporter_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664794);
             NativeMethodInfoPtr_ExportConstraints_Private_Static_Void_Vrm10Instance_Model_ModelExporter_List_1_glTFNode_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664795);
             NativeMethodInfoPtr_ToArray_Private_Static_Il2CppStructArray_1_Boolean_AxisMask_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664796);
             NativeMethodInfoPtr_ExportMeshAnnotation_Private_Static_MeshAnnotation_RendererFirstPersonFlags_Transform_Func_2_Renderer_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664797);
-            NativeMethodInfoPtr_ExportFirstPerson_Private_Void_OBVIMEX_vrm_Vrm10Instance_Model_ModelExporter_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664798);
+            NativeMethodInfoPtr_ExportFirstPerson_Private_Void_VRMC_vrm_Vrm10Instance_Model_ModelExporter_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664798);
             NativeMethodInfoPtr_ExportLookAtRangeMap_Private_Static_LookAtRangeMap_CurveMapper_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664799);
-            NativeMethodInfoPtr_ExportLookAt_Private_Static_Void_OBVIMEX_vrm_Vrm10Instance_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664800);
+            NativeMethodInfoPtr_ExportLookAt_Private_Static_Void_VRMC_vrm_Vrm10Instance_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664800);
             NativeMethodInfoPtr_ExportMorphTargetBinding_Private_Static_MorphTargetBind_MorphTargetBinding_Func_2_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664801);
             NativeMethodInfoPtr_ExportMaterialColorBinding_Private_Static_MaterialColorBind_MaterialColorBinding_Func_2_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664802);
             NativeMethodInfoPtr_ExportTextureTransformBinding_Private_Static_TextureTransformBind_MaterialUVBinding_Func_2_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664803);
             NativeMethodInfoPtr_ExportExpression_Private_Static_Expression_VRM10Expression_Vrm10Instance_Model_ModelExporter_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664804);
-            NativeMethodInfoPtr_ExportExpression_Private_Static_Void_OBVIMEX_vrm_Vrm10Instance_Model_ModelExporter_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664805);
-            NativeMethodInfoPtr_ExportMeta_Public_Static_Nullable_1_Int32_OBVIMEX_vrm_VRM10ObjectMeta_ITextureExporter_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664806);
-            NativeMethodInfoPtr_ExportHumanoid_Private_Static_Void_OBVIMEX_vrm_Model_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664807);
+            NativeMethodInfoPtr_ExportExpression_Private_Static_Void_VRMC_vrm_Vrm10Instance_Model_ModelExporter_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664805);
+            NativeMethodInfoPtr_ExportMeta_Public_Static_Nullable_1_Int32_VRMC_vrm_VRM10ObjectMeta_ITextureExporter_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664806);
+            NativeMethodInfoPtr_ExportHumanoid_Private_Static_Void_VRMC_vrm_Model_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664807);
             NativeMethodInfoPtr_Export_Public_Static_Il2CppStructArray_1_Byte_GameObject_ITextureSerializer_VRM10ObjectMeta_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664808);
         }
 

@@ -391,19 +391,19 @@ namespace Il2CppUniVRM10
         }
 
         /// <summary>
-        /// Field access for the parsed OBVIMEX_vrm extension. It follows the same null mapping and
+        /// Field access for the parsed VRMC_vrm extension. It follows the same null mapping and
         /// write-barrier rules as m_data.
         /// </summary>
-        public unsafe global::Il2CppUniGLTF.Extensions.OBVIMEX_vrm.OBVIMEX_vrm gltfVrm
+        public unsafe global::Il2CppUniGLTF.Extensions.VRMC_vrm.VRMC_vrm gltfVrm
         {
             get
             {
                 IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gltfVrm));
                 IntPtr ptr = *(IntPtr*)(void*)value;
-                global::Il2CppUniGLTF.Extensions.OBVIMEX_vrm.OBVIMEX_vrm result;
+                global::Il2CppUniGLTF.Extensions.VRMC_vrm.VRMC_vrm result;
                 if (ptr != IntPtr.Zero)
                 {
-                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppUniGLTF.Extensions.OBVIMEX_vrm.OBVIMEX_vrm>(ptr);
+                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppUniGLTF.Extensions.VRMC_vrm.VRMC_vrm>(ptr);
                 }
                 else
                 {
@@ -421,16 +421,16 @@ namespace Il2CppUniVRM10
         /// <summary>
         /// Field access for the spring-bone extension. It also follows the same rules as m_data.
         /// </summary>
-        public unsafe global::Il2CppUniGLTF.Extensions.OBVIMEX_springBone.OBVIMEX_springBone gltfVrmSpringBone
+        public unsafe global::Il2CppUniGLTF.Extensions.VRMC_springBone.VRMC_springBone gltfVrmSpringBone
         {
             get
             {
                 IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gltfVrmSpringBone));
                 IntPtr ptr = *(IntPtr*)(void*)value;
-                global::Il2CppUniGLTF.Extensions.OBVIMEX_springBone.OBVIMEX_springBone result;
+                global::Il2CppUniGLTF.Extensions.VRMC_springBone.VRMC_springBone result;
                 if (ptr != IntPtr.Zero)
                 {
-                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppUniGLTF.Extensions.OBVIMEX_springBone.OBVIMEX_springBone>(ptr);
+                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppUniGLTF.Extensions.VRMC_springBone.VRMC_springBone>(ptr);
                 }
                 else
                 {

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Threading.Tasks;
 using Il2CppUniGLTF;
-using Il2CppUniGLTF.Extensions.OBVIMEX_vrm;
+using Il2CppUniGLTF.Extensions.VRMC_vrm;
 using Il2CppVrmLib;
 using Il2CppVRMShaders;
 using static Il2CppVRMShaders.MaterialFactory;

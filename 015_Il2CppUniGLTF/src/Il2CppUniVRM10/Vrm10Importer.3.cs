@@ -350,7 +350,7 @@ public partial class Vrm10Importer : Il2CppUniGLTF.ImporterContext
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1005948, XrefRangeEnd = 1005953, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe Il2CppSystem.ValueTuple<string, Il2CppUniGLTF.Extensions.OBVIMEX_vrm.Expression> _LoadVrmAsync_b__15_0(Il2CppSystem.Collections.Generic.KeyValuePair<string, Il2CppUniGLTF.Extensions.OBVIMEX_vrm.Expression> kv)
+		public unsafe Il2CppSystem.ValueTuple<string, Il2CppUniGLTF.Extensions.VRMC_vrm.Expression> _LoadVrmAsync_b__15_0(Il2CppSystem.Collections.Generic.KeyValuePair<string, Il2CppUniGLTF.Extensions.VRMC_vrm.Expression> kv)
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 			IntPtr obj;
@@ -358,7 +358,7 @@ public partial class Vrm10Importer : Il2CppUniGLTF.ImporterContext
 			*ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)kv));
 			IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadVrmAsync_b__15_0_Internal_ValueTuple_2_String_Expression_KeyValuePair_2_String_Expression_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out obj);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
-			return new Il2CppSystem.ValueTuple<string, Il2CppUniGLTF.Extensions.OBVIMEX_vrm.Expression>(value);
+			return new Il2CppSystem.ValueTuple<string, Il2CppUniGLTF.Extensions.VRMC_vrm.Expression>(value);
 		}
 
 		/// <summary>

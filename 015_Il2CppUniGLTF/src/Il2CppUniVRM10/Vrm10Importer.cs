@@ -27,8 +27,8 @@ namespace Il2CppUniVRM10
         private static readonly IntPtr NativeMethodInfoPtr_OnLoadHierarchy_Protected_Virtual_Task_IAwaitCaller_Func_2_String_IDisposable_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetOrLoadExpression_Private_VRM10Expression_byref_SubAssetKey_ExpressionPreset_Expression_0;
         private static readonly IntPtr NativeMethodInfoPtr_LoadVrmThumbnailAsync_Public_Task_1_Texture2D_IAwaitCaller_0;
-        private static readonly IntPtr NativeMethodInfoPtr_LoadVrmAsync_Private_Task_1_VRM10Object_IAwaitCaller_OBVIMEX_vrm_0;
-        private static readonly IntPtr NativeMethodInfoPtr_LoadSpringBoneAsync_Private_Task_IAwaitCaller_Vrm10Instance_OBVIMEX_springBone_0;
+        private static readonly IntPtr NativeMethodInfoPtr_LoadVrmAsync_Private_Task_1_VRM10Object_IAwaitCaller_VRMC_vrm_0;
+        private static readonly IntPtr NativeMethodInfoPtr_LoadSpringBoneAsync_Private_Task_IAwaitCaller_Vrm10Instance_VRMC_springBone_0;
         private static readonly IntPtr NativeMethodInfoPtr_ConstraintAxes_Private_Static_AxisMask_Il2CppStructArray_1_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_Vector3InvertX_Private_Static_Vector3_Il2CppStructArray_1_Single_0;
         private static readonly IntPtr NativeMethodInfoPtr_LoadConstraintAsync_Private_Task_IAwaitCaller_Vrm10Instance_0;
@@ -70,8 +70,8 @@ namespace Il2CppUniVRM10
             NativeMethodInfoPtr_OnLoadHierarchy_Protected_Virtual_Task_IAwaitCaller_Func_2_String_IDisposable_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10Importer>.NativeClassPtr, 100664897);
             NativeMethodInfoPtr_GetOrLoadExpression_Private_VRM10Expression_byref_SubAssetKey_ExpressionPreset_Expression_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10Importer>.NativeClassPtr, 100664898);
             NativeMethodInfoPtr_LoadVrmThumbnailAsync_Public_Task_1_Texture2D_IAwaitCaller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10Importer>.NativeClassPtr, 100664899);
-            NativeMethodInfoPtr_LoadVrmAsync_Private_Task_1_VRM10Object_IAwaitCaller_OBVIMEX_vrm_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10Importer>.NativeClassPtr, 100664900);
-            NativeMethodInfoPtr_LoadSpringBoneAsync_Private_Task_IAwaitCaller_Vrm10Instance_OBVIMEX_springBone_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10Importer>.NativeClassPtr, 100664901);
+            NativeMethodInfoPtr_LoadVrmAsync_Private_Task_1_VRM10Object_IAwaitCaller_VRMC_vrm_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10Importer>.NativeClassPtr, 100664900);
+            NativeMethodInfoPtr_LoadSpringBoneAsync_Private_Task_IAwaitCaller_Vrm10Instance_VRMC_springBone_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10Importer>.NativeClassPtr, 100664901);
             NativeMethodInfoPtr_ConstraintAxes_Private_Static_AxisMask_Il2CppStructArray_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10Importer>.NativeClassPtr, 100664902);
             NativeMethodInfoPtr_Vector3InvertX_Private_Static_Vector3_Il2CppStructArray_1_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10Importer>.NativeClassPtr, 100664903);
             NativeMethodInfoPtr_LoadConstraintAsync_Private_Task_IAwaitCaller_Vrm10Instance_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10Importer>.NativeClassPtr, 100664904);
@@ -216,19 +216,19 @@ namespace Il2CppUniVRM10
         }
 
         /// <summary>
-        /// Loads the avatar metadata object from the given OBVIMEX_vrm extension through a direct,
+        /// Loads the avatar metadata object from the given VRMC_vrm extension through a direct,
         /// non-virtual native call.
         /// </summary>
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 1007300, RefRangeEnd = 1007301, XrefRangeStart = 1007284, XrefRangeEnd = 1007300, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe Il2CppSystem.Threading.Tasks.Task<VRM10Object> LoadVrmAsync(Il2CppVRMShaders.IAwaitCaller awaitCaller, Il2CppUniGLTF.Extensions.OBVIMEX_vrm.OBVIMEX_vrm vrmExtension)
+        public unsafe Il2CppSystem.Threading.Tasks.Task<VRM10Object> LoadVrmAsync(Il2CppVRMShaders.IAwaitCaller awaitCaller, Il2CppUniGLTF.Extensions.VRMC_vrm.VRMC_vrm vrmExtension)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             IntPtr* ptr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(void*)];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(awaitCaller);
             *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(vrmExtension);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadVrmAsync_Private_Task_1_VRM10Object_IAwaitCaller_OBVIMEX_vrm_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadVrmAsync_Private_Task_1_VRM10Object_IAwaitCaller_VRMC_vrm_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
             Il2CppSystem.Threading.Tasks.Task<VRM10Object> task;
@@ -244,12 +244,12 @@ namespace Il2CppUniVRM10
         }
 
         /// <summary>
-        /// Sets up secondary-motion bones on the given controller from the OBVIMEX_springBone
+        /// Sets up secondary-motion bones on the given controller from the VRMC_springBone
         /// extension; three pointer slots follow the parameter order.
         /// </summary>
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 1007314, RefRangeEnd = 1007315, XrefRangeStart = 1007301, XrefRangeEnd = 1007314, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe Il2CppSystem.Threading.Tasks.Task LoadSpringBoneAsync(Il2CppVRMShaders.IAwaitCaller awaitCaller, Vrm10Instance controller, Il2CppUniGLTF.Extensions.OBVIMEX_springBone.OBVIMEX_springBone gltfVrmSpringBone)
+        public unsafe Il2CppSystem.Threading.Tasks.Task LoadSpringBoneAsync(Il2CppVRMShaders.IAwaitCaller awaitCaller, Vrm10Instance controller, Il2CppUniGLTF.Extensions.VRMC_springBone.VRMC_springBone gltfVrmSpringBone)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
@@ -258,7 +258,7 @@ namespace Il2CppUniVRM10
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(awaitCaller);
             *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(controller);
             *(ptr + 2) = IL2CPP.Il2CppObjectBaseToPtr(gltfVrmSpringBone);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadSpringBoneAsync_Private_Task_IAwaitCaller_Vrm10Instance_OBVIMEX_springBone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadSpringBoneAsync_Private_Task_IAwaitCaller_Vrm10Instance_VRMC_springBone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr value = intPtr2;
             Il2CppSystem.Threading.Tasks.Task task;

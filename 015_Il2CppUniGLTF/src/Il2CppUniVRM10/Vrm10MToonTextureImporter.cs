@@ -5,7 +5,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppUniGLTF;
-using Il2CppUniGLTF.Extensions.OBVIMEX_materials_mtoon;
+using Il2CppUniGLTF.Extensions.VRMC_materials_mtoon;
 using Il2CppVRMShaders;
 using UnityEngine;
 
@@ -21,7 +21,7 @@ namespace Il2CppUniVRM10
 		/// Each pointer holds a native method handle, filled once by the static constructor and
 		/// read-only afterwards.
 		/// </summary>
-		private static readonly nint NativeMethodInfoPtr_EnumerateAllTextures_Public_Static_IEnumerable_1_ValueTuple_2_String_ValueTuple_2_SubAssetKey_TextureDescriptor_GltfData_glTFMaterial_OBVIMEX_materials_mtoon_0;
+		private static readonly nint NativeMethodInfoPtr_EnumerateAllTextures_Public_Static_IEnumerable_1_ValueTuple_2_String_ValueTuple_2_SubAssetKey_TextureDescriptor_GltfData_glTFMaterial_VRMC_materials_mtoon_0;
 
 		private static readonly nint NativeMethodInfoPtr_TryGetBaseColorTexture_Private_Static_Boolean_GltfData_glTFMaterial_byref_SubAssetKey_byref_TextureDescriptor_0;
 
@@ -29,17 +29,17 @@ namespace Il2CppUniVRM10
 
 		private static readonly nint NativeMethodInfoPtr_TryGetNormalTexture_Private_Static_Boolean_GltfData_glTFMaterial_byref_SubAssetKey_byref_TextureDescriptor_0;
 
-		private static readonly nint NativeMethodInfoPtr_TryGetShadeMultiplyTexture_Private_Static_Boolean_GltfData_OBVIMEX_materials_mtoon_byref_SubAssetKey_byref_TextureDescriptor_0;
+		private static readonly nint NativeMethodInfoPtr_TryGetShadeMultiplyTexture_Private_Static_Boolean_GltfData_VRMC_materials_mtoon_byref_SubAssetKey_byref_TextureDescriptor_0;
 
-		private static readonly nint NativeMethodInfoPtr_TryGetShadingShiftTexture_Private_Static_Boolean_GltfData_OBVIMEX_materials_mtoon_byref_SubAssetKey_byref_TextureDescriptor_0;
+		private static readonly nint NativeMethodInfoPtr_TryGetShadingShiftTexture_Private_Static_Boolean_GltfData_VRMC_materials_mtoon_byref_SubAssetKey_byref_TextureDescriptor_0;
 
-		private static readonly nint NativeMethodInfoPtr_TryGetMatcapTexture_Private_Static_Boolean_GltfData_OBVIMEX_materials_mtoon_byref_SubAssetKey_byref_TextureDescriptor_0;
+		private static readonly nint NativeMethodInfoPtr_TryGetMatcapTexture_Private_Static_Boolean_GltfData_VRMC_materials_mtoon_byref_SubAssetKey_byref_TextureDescriptor_0;
 
-		private static readonly nint NativeMethodInfoPtr_TryGetRimMultiplyTexture_Private_Static_Boolean_GltfData_OBVIMEX_materials_mtoon_byref_SubAssetKey_byref_TextureDescriptor_0;
+		private static readonly nint NativeMethodInfoPtr_TryGetRimMultiplyTexture_Private_Static_Boolean_GltfData_VRMC_materials_mtoon_byref_SubAssetKey_byref_TextureDescriptor_0;
 
-		private static readonly nint NativeMethodInfoPtr_TryGetOutlineWidthMultiplyTexture_Private_Static_Boolean_GltfData_OBVIMEX_materials_mtoon_byref_SubAssetKey_byref_TextureDescriptor_0;
+		private static readonly nint NativeMethodInfoPtr_TryGetOutlineWidthMultiplyTexture_Private_Static_Boolean_GltfData_VRMC_materials_mtoon_byref_SubAssetKey_byref_TextureDescriptor_0;
 
-		private static readonly nint NativeMethodInfoPtr_TryGetUvAnimationMaskTexture_Private_Static_Boolean_GltfData_OBVIMEX_materials_mtoon_byref_SubAssetKey_byref_TextureDescriptor_0;
+		private static readonly nint NativeMethodInfoPtr_TryGetUvAnimationMaskTexture_Private_Static_Boolean_GltfData_VRMC_materials_mtoon_byref_SubAssetKey_byref_TextureDescriptor_0;
 
 		private static readonly nint NativeMethodInfoPtr_TryGetSRGBTexture_Private_Static_Boolean_GltfData_Vrm10TextureInfo_byref_SubAssetKey_byref_TextureDescriptor_0;
 
@@ -55,16 +55,16 @@ namespace Il2CppUniVRM10
 			// Runs the native static constructor up front so later invokes never see an
 			// uninitialised class.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Vrm10MToonTextureImporter>.NativeClassPtr);
-			NativeMethodInfoPtr_EnumerateAllTextures_Public_Static_IEnumerable_1_ValueTuple_2_String_ValueTuple_2_SubAssetKey_TextureDescriptor_GltfData_glTFMaterial_OBVIMEX_materials_mtoon_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10MToonTextureImporter>.NativeClassPtr, 100664704);
+			NativeMethodInfoPtr_EnumerateAllTextures_Public_Static_IEnumerable_1_ValueTuple_2_String_ValueTuple_2_SubAssetKey_TextureDescriptor_GltfData_glTFMaterial_VRMC_materials_mtoon_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10MToonTextureImporter>.NativeClassPtr, 100664704);
 			NativeMethodInfoPtr_TryGetBaseColorTexture_Private_Static_Boolean_GltfData_glTFMaterial_byref_SubAssetKey_byref_TextureDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10MToonTextureImporter>.NativeClassPtr, 100664705);
 			NativeMethodInfoPtr_TryGetEmissiveTexture_Private_Static_Boolean_GltfData_glTFMaterial_byref_SubAssetKey_byref_TextureDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10MToonTextureImporter>.NativeClassPtr, 100664706);
 			NativeMethodInfoPtr_TryGetNormalTexture_Private_Static_Boolean_GltfData_glTFMaterial_byref_SubAssetKey_byref_TextureDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10MToonTextureImporter>.NativeClassPtr, 100664707);
-			NativeMethodInfoPtr_TryGetShadeMultiplyTexture_Private_Static_Boolean_GltfData_OBVIMEX_materials_mtoon_byref_SubAssetKey_byref_TextureDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10MToonTextureImporter>.NativeClassPtr, 100664708);
-			NativeMethodInfoPtr_TryGetShadingShiftTexture_Private_Static_Boolean_GltfData_OBVIMEX_materials_mtoon_byref_SubAssetKey_byref_TextureDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10MToonTextureImporter>.NativeClassPtr, 100664709);
-			NativeMethodInfoPtr_TryGetMatcapTexture_Private_Static_Boolean_GltfData_OBVIMEX_materials_mtoon_byref_SubAssetKey_byref_TextureDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10MToonTextureImporter>.NativeClassPtr, 100664710);
-			NativeMethodInfoPtr_TryGetRimMultiplyTexture_Private_Static_Boolean_GltfData_OBVIMEX_materials_mtoon_byref_SubAssetKey_byref_TextureDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10MToonTextureImporter>.NativeClassPtr, 100664711);
-			NativeMethodInfoPtr_TryGetOutlineWidthMultiplyTexture_Private_Static_Boolean_GltfData_OBVIMEX_materials_mtoon_byref_SubAssetKey_byref_TextureDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10MToonTextureImporter>.NativeClassPtr, 100664712);
-			NativeMethodInfoPtr_TryGetUvAnimationMaskTexture_Private_Static_Boolean_GltfData_OBVIMEX_materials_mtoon_byref_SubAssetKey_byref_TextureDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10MToonTextureImporter>.NativeClassPtr, 100664713);
+			NativeMethodInfoPtr_TryGetShadeMultiplyTexture_Private_Static_Boolean_GltfData_VRMC_materials_mtoon_byref_SubAssetKey_byref_TextureDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10MToonTextureImporter>.NativeClassPtr, 100664708);
+			NativeMethodInfoPtr_TryGetShadingShiftTexture_Private_Static_Boolean_GltfData_VRMC_materials_mtoon_byref_SubAssetKey_byref_TextureDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10MToonTextureImporter>.NativeClassPtr, 100664709);
+			NativeMethodInfoPtr_TryGetMatcapTexture_Private_Static_Boolean_GltfData_VRMC_materials_mtoon_byref_SubAssetKey_byref_TextureDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10MToonTextureImporter>.NativeClassPtr, 100664710);
+			NativeMethodInfoPtr_TryGetRimMultiplyTexture_Private_Static_Boolean_GltfData_VRMC_materials_mtoon_byref_SubAssetKey_byref_TextureDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10MToonTextureImporter>.NativeClassPtr, 100664711);
+			NativeMethodInfoPtr_TryGetOutlineWidthMultiplyTexture_Private_Static_Boolean_GltfData_VRMC_materials_mtoon_byref_SubAssetKey_byref_TextureDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10MToonTextureImporter>.NativeClassPtr, 100664712);
+			NativeMethodInfoPtr_TryGetUvAnimationMaskTexture_Private_Static_Boolean_GltfData_VRMC_materials_mtoon_byref_SubAssetKey_byref_TextureDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10MToonTextureImporter>.NativeClassPtr, 100664713);
 			NativeMethodInfoPtr_TryGetSRGBTexture_Private_Static_Boolean_GltfData_Vrm10TextureInfo_byref_SubAssetKey_byref_TextureDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10MToonTextureImporter>.NativeClassPtr, 100664714);
 			NativeMethodInfoPtr_TryGetLinearTexture_Private_Static_Boolean_GltfData_Vrm10TextureInfo_byref_SubAssetKey_byref_TextureDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10MToonTextureImporter>.NativeClassPtr, 100664715);
 			NativeMethodInfoPtr_GetTextureOffsetAndScale_Private_Static_ValueTuple_2_Vector2_Vector2_Vrm10TextureInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Vrm10MToonTextureImporter>.NativeClassPtr, 100664716);
@@ -72,7 +72,7 @@ namespace Il2CppUniVRM10
 
 		[CallerCount(3)]
 		[CachedScanResults(RefRangeStart = 1002991, RefRangeEnd = 1002994, XrefRangeStart = 1002983, XrefRangeEnd = 1002991, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe static Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.ValueTuple<string, Il2CppSystem.ValueTuple<Il2CppVRMShaders.SubAssetKey, Il2CppVRMShaders.TextureDescriptor>>> EnumerateAllTextures(GltfData data, glTFMaterial material, OBVIMEX_materials_mtoon mToon)
+		public unsafe static Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.ValueTuple<string, Il2CppSystem.ValueTuple<Il2CppVRMShaders.SubAssetKey, Il2CppVRMShaders.TextureDescriptor>>> EnumerateAllTextures(GltfData data, glTFMaterial material, VRMC_materials_mtoon mToon)
 		{
 			nint exceptionPtr;
 			nint* args = stackalloc nint[3];
@@ -81,7 +81,7 @@ namespace Il2CppUniVRM10
 			args[2] = IL2CPP.Il2CppObjectBaseToPtr(mToon);
 			// Static method, so the instance argument is zero; arguments go as raw object
 			// pointers, and a null wrapper passes as zero.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnumerateAllTextures_Public_Static_IEnumerable_1_ValueTuple_2_String_ValueTuple_2_SubAssetKey_TextureDescriptor_GltfData_glTFMaterial_OBVIMEX_materials_mtoon_0, (nint)0, (void**)args, out exceptionPtr);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnumerateAllTextures_Public_Static_IEnumerable_1_ValueTuple_2_String_ValueTuple_2_SubAssetKey_TextureDescriptor_GltfData_glTFMaterial_VRMC_materials_mtoon_0, (nint)0, (void**)args, out exceptionPtr);
 			// A managed exception thrown on the native side is rethrown here before the result is
 			// touched, so a zero result below only means a null return.
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -139,7 +139,7 @@ namespace Il2CppUniVRM10
 			/// </summary>
 			[CallerCount(10)]
 			[CachedScanResults(RefRangeStart = 1002816, RefRangeEnd = 1002826, XrefRangeStart = 1002798, XrefRangeEnd = 1002816, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public unsafe Vrm10TextureInfo(Il2CppUniGLTF.Extensions.OBVIMEX_materials_mtoon.TextureInfo info) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Vrm10MToonTextureImporter.Vrm10TextureInfo>.NativeClassPtr))
+			public unsafe Vrm10TextureInfo(Il2CppUniGLTF.Extensions.VRMC_materials_mtoon.TextureInfo info) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Vrm10MToonTextureImporter.Vrm10TextureInfo>.NativeClassPtr))
 			{
 				nint exceptionPtr;
 				nint* args = stackalloc nint[1];
@@ -155,7 +155,7 @@ namespace Il2CppUniVRM10
 			/// </summary>
 			[CallerCount(2)]
 			[CachedScanResults(RefRangeStart = 1002844, RefRangeEnd = 1002846, XrefRangeStart = 1002826, XrefRangeEnd = 1002844, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public unsafe Vrm10TextureInfo(Il2CppUniGLTF.Extensions.OBVIMEX_materials_mtoon.ShadingShiftTextureInfo info) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Vrm10MToonTextureImporter.Vrm10TextureInfo>.NativeClassPtr))
+			public unsafe Vrm10TextureInfo(Il2CppUniGLTF.Extensions.VRMC_materials_mtoon.ShadingShiftTextureInfo info) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Vrm10MToonTextureImporter.Vrm10TextureInfo>.NativeClassPtr))
 			{
 				nint exceptionPtr;
 				nint* args = stackalloc nint[1];
@@ -473,7 +473,7 @@ namespace Il2CppUniVRM10
 				}
 			}
 
-			public unsafe OBVIMEX_materials_mtoon mToon
+			public unsafe VRMC_materials_mtoon mToon
 			{
 				get
 				{
@@ -483,7 +483,7 @@ namespace Il2CppUniVRM10
 					{
 						return null;
 					}
-					return Il2CppObjectPool.Get<OBVIMEX_materials_mtoon>(objectPtr);
+					return Il2CppObjectPool.Get<VRMC_materials_mtoon>(objectPtr);
 				}
 				set
 				{
@@ -492,7 +492,7 @@ namespace Il2CppUniVRM10
 				}
 			}
 
-			public unsafe OBVIMEX_materials_mtoon __3__mToon
+			public unsafe VRMC_materials_mtoon __3__mToon
 			{
 				get
 				{
@@ -502,7 +502,7 @@ namespace Il2CppUniVRM10
 					{
 						return null;
 					}
-					return Il2CppObjectPool.Get<OBVIMEX_materials_mtoon>(objectPtr);
+					return Il2CppObjectPool.Get<VRMC_materials_mtoon>(objectPtr);
 				}
 				set
 				{

@@ -8,7 +8,7 @@ public sealed class Vrm10TextureDescriptorGenerator : Il2CppSystem.Object
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_GltfData_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Final_New_TextureDescriptorSet_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_EnumerateAllTextures_Private_Static_IEnumerable_1_ValueTuple_2_SubAssetKey_TextureDescriptor_GltfData_0;
-    private static readonly System.IntPtr NativeMethodInfoPtr_TryGetMetaThumbnailTextureImportParam_Public_Static_Boolean_GltfData_OBVIMEX_vrm_byref_ValueTuple_2_SubAssetKey_TextureDescriptor_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryGetMetaThumbnailTextureImportParam_Public_Static_Boolean_GltfData_VRMC_vrm_byref_ValueTuple_2_SubAssetKey_TextureDescriptor_0;
 
     public static unsafe string UniqueThumbnailName {
         get
@@ -97,7 +97,7 @@ public sealed class Vrm10TextureDescriptorGenerator : Il2CppSystem.Object
         NativeMethodInfoPtr__ctor_Public_Void_GltfData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Vrm10TextureDescriptorGenerator>.NativeClassPtr, 100664727);
         NativeMethodInfoPtr_Get_Public_Virtual_Final_New_TextureDescriptorSet_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Vrm10TextureDescriptorGenerator>.NativeClassPtr, 100664728);
         NativeMethodInfoPtr_EnumerateAllTextures_Private_Static_IEnumerable_1_ValueTuple_2_SubAssetKey_TextureDescriptor_GltfData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Vrm10TextureDescriptorGenerator>.NativeClassPtr, 100664729);
-        NativeMethodInfoPtr_TryGetMetaThumbnailTextureImportParam_Public_Static_Boolean_GltfData_OBVIMEX_vrm_byref_ValueTuple_2_SubAssetKey_TextureDescriptor_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Vrm10TextureDescriptorGenerator>.NativeClassPtr, 100664730);
+        NativeMethodInfoPtr_TryGetMetaThumbnailTextureImportParam_Public_Static_Boolean_GltfData_VRMC_vrm_byref_ValueTuple_2_SubAssetKey_TextureDescriptor_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Vrm10TextureDescriptorGenerator>.NativeClassPtr, 100664730);
     }
 
     /// <summary>
@@ -595,18 +595,18 @@ public sealed class Vrm10TextureDescriptorGenerator : Il2CppSystem.Object
                 }
             }
 
-            public unsafe Il2CppUniGLTF.Extensions.OBVIMEX_vrm.OBVIMEX_vrm _vrm_5__2 {
+            public unsafe Il2CppUniGLTF.Extensions.VRMC_vrm.VRMC_vrm _vrm_5__2 {
                 get
                 {
                     var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     System.IntPtr* ptr = (System.IntPtr*)(void*)((byte*)(thisPtr) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__vrm_5__2));
                     System.IntPtr objectPointer = *ptr;
                     
-                    Il2CppUniGLTF.Extensions.OBVIMEX_vrm.OBVIMEX_vrm result;
+                    Il2CppUniGLTF.Extensions.VRMC_vrm.VRMC_vrm result;
                     if (objectPointer == System.IntPtr.Zero)
                         result = null;
                     else
-                        result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppUniGLTF.Extensions.OBVIMEX_vrm.OBVIMEX_vrm>(objectPointer);
+                        result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppUniGLTF.Extensions.VRMC_vrm.VRMC_vrm>(objectPointer);
                     
                     return result;
                 }

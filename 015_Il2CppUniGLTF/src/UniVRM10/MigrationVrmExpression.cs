@@ -6,7 +6,7 @@ using System.Text;
 using UniJSON;
 using UnityEngine;
 using UniGLTF;
-using UniGLTF.Extensions.OBVIMEX_vrm;
+using UniGLTF.Extensions.VRMC_vrm;
 
 namespace UniVRM10
 {

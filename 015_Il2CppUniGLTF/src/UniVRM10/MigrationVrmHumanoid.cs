@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using UnityEngine;
 using UniJSON;
-using UniGLTF.Extensions.OBVIMEX_vrm;
+using UniGLTF.Extensions.VRMC_vrm;
 
 namespace UniVRM10
 {
@@ -14,9 +14,9 @@ namespace UniVRM10
         /// <summary>
         /// Only the node index is carried over. Every other field of the old bone entry is dropped.
         /// </summary>
-        static UniGLTF.Extensions.OBVIMEX_vrm.HumanBone MigrateHumanoidBone(UniJSON.JsonNode vrm0)
+        static UniGLTF.Extensions.VRMC_vrm.HumanBone MigrateHumanoidBone(UniJSON.JsonNode vrm0)
         {
-            return new UniGLTF.Extensions.OBVIMEX_vrm.HumanBone
+            return new UniGLTF.Extensions.VRMC_vrm.HumanBone
             {
                 Node = vrm0["node"].GetInt32(),
             };
@@ -26,13 +26,13 @@ namespace UniVRM10
         /// Builds the new humanoid from the old "humanoid.humanBones" array. Each bone that is
         /// absent from the array stays null in the result.
         /// </summary>
-        public static UniGLTF.Extensions.OBVIMEX_vrm.Humanoid Migrate(UniJSON.JsonNode vrm0)
+        public static UniGLTF.Extensions.VRMC_vrm.Humanoid Migrate(UniJSON.JsonNode vrm0)
         {
             var node = vrm0["humanoid"];
 
-            var humanoid = new UniGLTF.Extensions.OBVIMEX_vrm.Humanoid
+            var humanoid = new UniGLTF.Extensions.VRMC_vrm.Humanoid
             {
-                HumanBones = new UniGLTF.Extensions.OBVIMEX_vrm.HumanBones(),
+                HumanBones = new UniGLTF.Extensions.VRMC_vrm.HumanBones(),
             };
             var humanBones = humanoid.HumanBones;
 
@@ -120,7 +120,7 @@ namespace UniVRM10
         /// Throws if the old node index for this bone name differs from the index in the converted
         /// bone. The bone name is passed by its old spelling, not the new one.
         /// </summary>
-        public static void CheckBone(string bone, UniJSON.JsonNode vrm0, UniGLTF.Extensions.OBVIMEX_vrm.HumanBone vrm1)
+        public static void CheckBone(string bone, UniJSON.JsonNode vrm0, UniGLTF.Extensions.VRMC_vrm.HumanBone vrm1)
         {
             // The value -1 marks a bone as absent on both sides. A bone missing from the old file
             // and left null in the new one therefore compares equal and passes.
@@ -152,7 +152,7 @@ namespace UniVRM10
         /// first bone that differs and throws there, so later bones are not compared. If a bone
         /// slot is added to Migrate, add it here as well, or it goes unchecked.
         /// </summary>
-        public static void Check(UniJSON.JsonNode vrm0, UniGLTF.Extensions.OBVIMEX_vrm.Humanoid vrm1)
+        public static void Check(UniJSON.JsonNode vrm0, UniGLTF.Extensions.VRMC_vrm.Humanoid vrm1)
         {
             var humanBones = vrm1.HumanBones;
 

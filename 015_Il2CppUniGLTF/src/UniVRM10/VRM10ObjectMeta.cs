@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using UniGLTF;
 using UnityEngine;
-using OBVIMEX_vrm = UniGLTF.Extensions.OBVIMEX_vrm;
+using VRMC_vrm = UniGLTF.Extensions.VRMC_vrm;
 
 namespace UniVRM10
 {
@@ -25,15 +25,15 @@ namespace UniVRM10
         public List<string> References;
         public string ThirdPartyLicenses;
         public Texture2D Thumbnail;
-        public OBVIMEX_vrm.AvatarPermissionType AvatarPermission;
+        public VRMC_vrm.AvatarPermissionType AvatarPermission;
         public bool ViolentUsage;
         public bool SexualUsage;
-        public OBVIMEX_vrm.CommercialUsageType CommercialUsage;
+        public VRMC_vrm.CommercialUsageType CommercialUsage;
         public bool PoliticalOrReligiousUsage;
         public bool AntisocialOrHateUsage;
-        public OBVIMEX_vrm.CreditNotationType CreditNotation;
+        public VRMC_vrm.CreditNotationType CreditNotation;
         public bool Redistribution;
-        public OBVIMEX_vrm.ModificationType Modification;
+        public VRMC_vrm.ModificationType Modification;
         public string OtherLicenseUrl;
 
         /// <summary>

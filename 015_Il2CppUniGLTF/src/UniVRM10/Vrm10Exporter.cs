@@ -4,7 +4,7 @@ using System.Reflection;
 using UnityEngine;
 using VRMShaders;
 using UniGLTF;
-using UniGLTF.Extensions.OBVIMEX_vrm;
+using UniGLTF.Extensions.VRMC_vrm;
 using UnityEngine.Profiling;
 
 
@@ -92,7 +92,7 @@ namespace UniVRM10
         /// Writes the preset and custom expressions into the extension; a controller with no
         /// expression object leaves vrm.Expressions untouched.
         /// </summary>
-        static void ExportExpression(OBVIMEX_vrm vrm, Vrm10Instance vrmController, VrmLib.Model model, ModelExporter converter)
+        static void ExportExpression(VRMC_vrm vrm, Vrm10Instance vrmController, VrmLib.Model model, ModelExporter converter)
         {
             if (vrmController.Vrm.Expression == null)
             {
@@ -132,7 +132,7 @@ namespace UniVRM10
             };
         }
 
-        public static int? ExportMeta(OBVIMEX_vrm vrm, VRM10ObjectMeta meta, ITextureExporter textureExporter)
+        public static int? ExportMeta(VRMC_vrm vrm, VRM10ObjectMeta meta, ITextureExporter textureExporter)
         {
             // Without meta no thumbnail is registered and vrm.Meta is left as it was.
             if (meta == null)
@@ -178,10 +178,10 @@ namespace UniVRM10
         /// <summary>
         /// Export Vrm-1.0 extension: humanoid
         /// </summary>
-        static void ExportHumanoid(OBVIMEX_vrm vrm, VrmLib.Model model)
+        static void ExportHumanoid(VRMC_vrm vrm, VrmLib.Model model)
         {
             // Replaces any earlier humanoid so only bones found in this pass are written.
-            vrm.Humanoid = new UniGLTF.Extensions.OBVIMEX_vrm.Humanoid
+            vrm.Humanoid = new UniGLTF.Extensions.VRMC_vrm.Humanoid
             {
                 HumanBones = new HumanBones()
             };

@@ -1,0 +1,10 @@
+namespace UniGLTF.Extensions.VRMC_vrm
+{
+    public enum FirstPersonType
+    {
+        auto,
+        both,
+        thirdPersonOnly,
+        firstPersonOnly,
+    }
+}

@@ -1,0 +1,8 @@
+namespace Il2CppUniGLTF.Extensions.VRMC_node_constraint;
+
+/// <summary>
+/// The native enum UniGLTF.Extensions.VRMC_node_constraint.RollAxis.
+/// </summary>
+public enum RollAxis
+{
+}
