@@ -1,4 +1,4 @@
-// Part P8: the client library's Unity-side proxies (010) in the start's scene. Both are proxies of
+// The client library's Unity-side proxies (010) in the start's scene. Both are proxies of
 // native MonoBehaviours: made here, their constructor, Awake and calls go to the IL2CPP runtime stand-in.
 using Il2CppCaldatra.VroidSdk.Unity.Logger;
 using Il2CppCaldatra.VroidSdk.Unity.Networking;

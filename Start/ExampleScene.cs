@@ -1,4 +1,4 @@
-// Part P9: the examples' components (VRoidSDK.Examples, 019) in the start's scene, and the three
+// The examples' components (VRoidSDK.Examples, 019) in the start's scene, and the three
 // managed jobs of the character model example run on a model and a material made here. Every call
 // they make into a proxy returns through the runtime stand-in, which runs no native body.
 using System;

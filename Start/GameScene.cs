@@ -1,4 +1,4 @@
-// Part P1: the game's own components (Assembly-CSharp, 001) in the start's scene.
+// The game's own components (Assembly-CSharp, 001) in the start's scene.
 using Il2Cpp;
 using Il2CppuWindowCapture;
 

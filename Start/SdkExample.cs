@@ -1,4 +1,4 @@
-// Part P6: the `sdk` word. It runs the client library (004 + 021/src/Caldatra) against the stub server
+// The `sdk` word. It runs the client library (004 + 021/src/Caldatra) against the stub server
 // (stubs/VroidServer, started in-process on a free 127.0.0.1 port unless `--server URL` or
 // VROID_SDK_SERVER_URL names a running one), one step a job, printing each result:
 // 1 browser login, 2 device-code login, 3 refresh, 4 account status / stored account / logout,

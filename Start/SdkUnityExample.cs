@@ -1,4 +1,4 @@
-// Part P7: the client library's Unity side (022 + 010/src/Caldatra) in the `sdk` word, against the
+// The client library's Unity side (022 + 010/src/Caldatra) in the `sdk` word, against the
 // same stub server, one step a job, printing each result: U1 platform settings, U2 device-bound
 // encryption, U3 legacy cache migration on the Unity paths, U4 the UnityWebRequest transport. The
 // transport runs as coroutines of the SDK's component, so this code plays the engine's loop: it

@@ -1,4 +1,4 @@
-// Part P5: the `vrm <file> [out.glb]` word. It migrates a VRM 0.x glTF JSON file to VRM 1.0 (humanoid,
+// The `vrm <file> [out.glb]` word. It migrates a VRM 0.x glTF JSON file to VRM 1.0 (humanoid,
 // expressions, MToon materials), builds the avatar's GameObject with its expression set and meta, exports
 // it as GLB and reads the VRM extension back from the GLB, printing each step.
 using System;

@@ -1,4 +1,4 @@
-// Part P5: the VRM 1.0 viewer scripts (017) in the start's scene, on an avatar with a Vrm10Instance, and
+// The VRM 1.0 viewer scripts (017) in the start's scene, on an avatar with a Vrm10Instance, and
 // a small probe that logs the expression weights and the target position they set, each frame.
 using System.Linq;
 using UniVRM10;

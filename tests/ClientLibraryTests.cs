@@ -21,7 +21,7 @@ using static Start.Program;
 
 namespace Tests;
 
-/// <summary>Part P6: the client library's jobs as the `sdk` word runs them, against the in-process stub server.</summary>
+/// <summary>The client library's jobs as the `sdk` word runs them, against the in-process stub server.</summary>
 public class ClientLibraryTests
 {
 	private static SdkSession Session(bool login)

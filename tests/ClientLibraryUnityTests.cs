@@ -12,7 +12,7 @@ using static Start.Program;
 
 namespace Tests;
 
-/// <summary>The client library's Unity side (part P7), its jobs run as the `sdk` word runs them, against the stub server in-process.</summary>
+/// <summary>The client library's Unity side, its jobs run as the `sdk` word runs them, against the stub server in-process.</summary>
 public sealed class ClientLibraryUnityTests : IDisposable
 {
 	private readonly StubServer _server = StubServer.Start();

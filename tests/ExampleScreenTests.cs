@@ -1,4 +1,4 @@
-// Part P9: the character model example's managed jobs (019) as the start runs them, and the scene that runs them.
+// The character model example's managed jobs (019) as the start runs them, and the scene that runs them.
 using System;
 using System.IO;
 using Il2CppVRoidSDK.Examples.CharacterModelExample.View;

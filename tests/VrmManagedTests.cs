@@ -1,4 +1,4 @@
-// Part P5: the managed VRM code (015 src/UniVRM10, src/UniGLTF) and the viewer scripts (017), through the
+// The managed VRM code (015 src/UniVRM10, src/UniGLTF) and the viewer scripts (017), through the
 // start's `vrm` word on its example file and through the start's scene.
 using System;
 using System.IO;
