@@ -27,7 +27,7 @@ namespace Il2CppUniVRM10 {
                 return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(c);
             }
             
-            // The pointer constructor repeats the one in Vrm10Exporter.2.cs and is built from there.
+            // The pointer constructor repeats the one in Vrm10Exporter.NodeAndSpringBoneClosures.cs and is built from there.
             
             public unsafe ModelExporter converter {
                 get {
