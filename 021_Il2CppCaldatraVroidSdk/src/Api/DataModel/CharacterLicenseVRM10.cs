@@ -301,7 +301,7 @@ namespace Il2CppCaldatra.VroidSdk.Api.DataModel
                 // The getter copies the nullable value at the field's address, so the returned
                 // object does not follow later writes to the field; there is no setter for these
                 // nullable fields.
-                return ReadNullableBool((nint)ptr);
+                return VRM10Meta.CopyNullableBool((nint)ptr);
             }
         }
 
@@ -310,7 +310,7 @@ namespace Il2CppCaldatra.VroidSdk.Api.DataModel
             get
             {
                 nint* ptr = (nint*)((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))+Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allow_excessively_sexual_usage));
-                return ReadNullableBool((nint)ptr);
+                return VRM10Meta.CopyNullableBool((nint)ptr);
             }
         }
 
@@ -337,7 +337,7 @@ namespace Il2CppCaldatra.VroidSdk.Api.DataModel
             get
             {
                 nint* ptr = (nint*)((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))+Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allow_political_or_religious_usage));
-                return ReadNullableBool((nint)ptr);
+                return VRM10Meta.CopyNullableBool((nint)ptr);
             }
         }
 
@@ -346,7 +346,7 @@ namespace Il2CppCaldatra.VroidSdk.Api.DataModel
             get
             {
                 nint* ptr = (nint*)((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))+Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allow_antisocial_or_hate_usage));
-                return ReadNullableBool((nint)ptr);
+                return VRM10Meta.CopyNullableBool((nint)ptr);
             }
         }
 
@@ -378,7 +378,7 @@ namespace Il2CppCaldatra.VroidSdk.Api.DataModel
             get
             {
                 nint* ptr = (nint*)((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))+Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allow_redistribution));
-                return ReadNullableBool((nint)ptr);
+                return VRM10Meta.CopyNullableBool((nint)ptr);
             }
         }
 
@@ -399,20 +399,6 @@ namespace Il2CppCaldatra.VroidSdk.Api.DataModel
                 nint* ptr = (nint*)((byte*)(il2cppObjectPtr)+Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_modification));
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectPtr, (nint)ptr, Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
             }
-        }
-
-        /// <summary>
-        /// Copies the Nullable&lt;bool&gt; at the address into a new object of that class; boxing
-        /// it would unwrap it to null or to a bare bool.
-        /// </summary>
-        private static unsafe Il2CppSystem.Nullable<bool> ReadNullableBool(nint address)
-        {
-            nint nullableClass = Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr;
-            nint copy = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(nullableClass);
-            uint align = 0;
-            int size = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_value_size(nullableClass, ref align);
-            System.Buffer.MemoryCopy((void*)address, (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(copy), size, size);
-            return new Il2CppSystem.Nullable<bool>(copy);
         }
     }
 }

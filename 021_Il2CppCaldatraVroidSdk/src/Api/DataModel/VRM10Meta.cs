@@ -183,14 +183,20 @@ namespace Il2CppCaldatra.VroidSdk.Api.DataModel
             // Copying the struct into a new object of the Nullable<bool> class makes a native copy
             // of it as it sits in the field, so the wrapper returned here is a snapshot. Later
             // changes to the field do not show through it.
+            return CopyNullableBool(FieldAddress(fieldInfo));
+        }
+
+        /// <summary>
+        /// Copies the Nullable&lt;bool&gt; at the address into a new object of that class; boxing
+        /// it would unwrap it to null or to a bare bool.
+        /// </summary>
+        internal static unsafe Il2CppSystem.Nullable<bool> CopyNullableBool(nint address)
+        {
             nint nullableClass = Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr;
             nint boxed = IL2CPP.il2cpp_object_new(nullableClass);
             uint align = 0;
             int size = IL2CPP.il2cpp_class_value_size(nullableClass, ref align);
-            unsafe
-            {
-                System.Buffer.MemoryCopy((void*)FieldAddress(fieldInfo), (void*)IL2CPP.il2cpp_object_unbox(boxed), size, size);
-            }
+            System.Buffer.MemoryCopy((void*)address, (void*)IL2CPP.il2cpp_object_unbox(boxed), size, size);
             return new Il2CppSystem.Nullable<bool>(boxed);
         }
     }
