@@ -43,6 +43,9 @@ public class ClientLibraryTests
 		Assert.False(string.IsNullOrEmpty(account.AccessToken));
 		Assert.StartsWith(s.Config.RedirectUri + "?code=", s.Browser.CurrentUrl);
 		Assert.True(s.Client.IsAccountFileExist());
+		Caldatra.VroidSdk.Oauth.DataModel.Account stored = null;
+		s.Client.AuthCode(s.Browser, signedIn => stored = signedIn, null);
+		Assert.Equal(account.AccessToken, stored.AccessToken);
 	}
 
 	[Fact]
@@ -53,6 +56,9 @@ public class ClientLibraryTests
 
 		Assert.Matches("^[A-Z]{4}-[A-Z]{4}$", authorization.user_code);
 		Assert.Equal(account.AccessToken, client.CurrentAccountInfo.AccessToken);
+		Caldatra.VroidSdk.Oauth.DataModel.Account stored = null;
+		client.DeviceCode(null, signedIn => stored = signedIn, null);
+		Assert.Equal(account.AccessToken, stored.AccessToken);
 	}
 
 	[Fact]
@@ -108,6 +114,14 @@ public class ClientLibraryTests
 		Assert.Equal(401, failure.StatusCode);
 		Assert.Equal(System.Net.WebExceptionStatus.ProtocolError, failure.webErrorStatus);
 		Assert.Contains("unauthorized", failure.Response.Text);
+
+		var silent = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+		silent.Start();
+		var url = new UnityExampleUrl($"http://localhost:{((System.Net.IPEndPoint)silent.LocalEndpoint).Port}", "/");
+		var unanswered = new HttpClientDriver(s.Context).Create(url, timeout: 1).GetAsync();
+		Assert.True(((Task)unanswered).ContinueWith(_ => { }).Wait(TimeSpan.FromSeconds(20)));
+		Assert.False(unanswered.IsCompletedSuccessfully);
+		silent.Stop();
 	}
 
 	[Fact]
@@ -127,6 +141,16 @@ public class ClientLibraryTests
 
 		Assert.Equal(EnumArtworkMediumType.youtube, new GenericResponseDeserializer<ApiResponseTemplate<ArtworkMedium>>().Deserialize(reply).data.type);
 		Assert.Equal(EnumArtworkMediumType.youtube, new GenericResponseDeserializer<ApiResponseTemplate<ArtworkMediumSimple>>().Deserialize(reply).data.type);
+	}
+
+	[Fact]
+	public void AVrmMetaReplyFillsTheMetaOfItsVersion()
+	{
+		var reply = new HttpResponse(Encoding.UTF8.GetBytes("{\"data\":{\"version\":\"1.0\",\"authors\":[\"a\"]}}"), System.Net.HttpStatusCode.OK, 0);
+		var meta = new GenericResponseDeserializer<ApiResponseTemplate<VRMMeta>>().Deserialize(reply).data;
+
+		Assert.Equal(new[] { "a" }, meta.vrm10.authors);
+		Assert.Null(meta.vrm0);
 	}
 
 	[Fact]

@@ -129,7 +129,7 @@ namespace Caldatra.VroidSdk.Networking.Connections
             // ResponseHeadersRead lets the body be streamed so download progress can be reported
             // as it arrives.
             using (var httpRequest = CreateRequest(HttpMethod.Get, Url.FullPathUrl))
-            using (var client = new HttpClient())
+            using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(timeout) })
             using (HttpResponseMessage httpResponse = await client.SendAsync(httpRequest, completionOption: HttpCompletionOption.ResponseHeadersRead))
             using (HttpContent httpContent = httpResponse.Content)
             using (var stream = await httpContent.ReadAsStreamAsync())
@@ -160,7 +160,7 @@ namespace Caldatra.VroidSdk.Networking.Connections
         private async Task<IHttpResponse> Post()
         {
             using (var httpRequest = CreateRequest(HttpMethod.Post, Url.FullPathUrl))
-            using (var client = new HttpClient())
+            using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(timeout) })
             using (var content = new MultipartFormDataContent())
             {
                 AppendContentFromParam(Param, content);
@@ -203,7 +203,7 @@ namespace Caldatra.VroidSdk.Networking.Connections
             AppendContentFromParam(Param, content);
 
             using (var httpRequest = CreateRequest(HttpMethod.Put, Url.FullPathUrl))
-            using (var client = new HttpClient())
+            using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(timeout) })
             {
                 httpRequest.Content = content;
                 using (HttpResponseMessage httpResponse = await client.SendAsync(httpRequest, completionOption: HttpCompletionOption.ResponseHeadersRead))
@@ -238,7 +238,7 @@ namespace Caldatra.VroidSdk.Networking.Connections
         private async Task<IHttpResponse> Delete()
         {
             using (var httpRequest = CreateRequest(HttpMethod.Delete, Url.FullPathUrl))
-            using (var client = new HttpClient())
+            using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(timeout) })
             using (HttpResponseMessage httpResponse = await client.SendAsync(httpRequest, completionOption: HttpCompletionOption.ResponseHeadersRead))
             using (HttpContent httpContent = httpResponse.Content)
             using (var stream = await httpContent.ReadAsStreamAsync())

@@ -65,6 +65,7 @@ namespace Caldatra.VroidSdk.Networking.Connections
             ThrowHelper.ThrowIfArgumentNull(url, nameof(url));
 
             _client = client;
+            timeout = (long)client.Timeout.TotalSeconds;
             _url = url;
             _header = header;
             _context = context;

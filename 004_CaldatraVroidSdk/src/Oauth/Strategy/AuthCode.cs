@@ -26,7 +26,7 @@ namespace Caldatra.VroidSdk.Oauth.Strategy
         {
             if (this._client.IsAccountFileExist() && !this._client.IsAccessTokenExpired())
             {
-                this.OnAccountAuth?.Invoke(null);
+                this.OnAccountAuth?.Invoke(this._client.CurrentAccountInfo);
                 return;
             }
 

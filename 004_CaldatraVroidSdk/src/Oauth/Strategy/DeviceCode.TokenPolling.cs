@@ -82,7 +82,7 @@ namespace Caldatra.VroidSdk.Oauth.Strategy
 
         /// <summary>
         /// Starts polling without awaiting; the token goes to Context.OnTokenReceived when the task
-        /// completes.
+        /// completes, and a failure to OnFailed.
         /// </summary>
         void IStrategy.GetTokenAsync()
         {
@@ -90,8 +90,13 @@ namespace Caldatra.VroidSdk.Oauth.Strategy
             TokenResults()
             .ContinueWith(task =>
                 {
-                    // Reading Result on a faulted task throws an AggregateException inside this
-                    // continuation.
+                    // A failed poll goes to OnFailed; reading Result on a faulted task would throw
+                    // inside this continuation, where no one observes it.
+                    if (task.IsFaulted)
+                    {
+                        this.OnFailed?.Invoke(task.Exception.InnerException);
+                        return;
+                    }
                     var result = task.Result;
 
                     var token = new Token(result.TokenType, result.ExpiresIn, result.AccessToken,
